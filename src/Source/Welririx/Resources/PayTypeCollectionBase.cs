@@ -211,7 +211,7 @@ namespace Welririx.Resources
                             InternalOnPropertyChanged("CODE", _payTypeBaseData.CODE);
                         }
 
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                             _payTypeBaseData.SetNull("CODE");
                         else
                             _payTypeBaseData.SetNotNull("CODE");

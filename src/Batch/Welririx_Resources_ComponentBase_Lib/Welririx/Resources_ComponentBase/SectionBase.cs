@@ -88,7 +88,7 @@ namespace Welririx.Resources
 		/// <summary>
 		/// The DataStore for this component.
 		/// </summary>
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
 		public override IComponentData UnderlyingDataStore { get {return _sectionBaseData;} }
 
 		#endregion

@@ -115,7 +115,7 @@ namespace Welririx.Resources
 		/// <summary>
 		/// The DataStore for this collection.
 		/// </summary>
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

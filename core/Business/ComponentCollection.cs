@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using Microsoft.Data.Sqlite;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>
+	/// A list of the components of a table. Its data store holds the filter: Load selects the rows
+	/// whose columns equal the filter columns that were set, in the order of SetOrderBy, and makes a
+	/// ChildMoniker component of each. Count and enumeration load a collection that is not loaded.
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentCollection : Component, IComponentCollection
+	{
+		private readonly List<IComponent> m_items = new List<IComponent>();
+		private readonly List<string> m_orderBy = new List<string>();
+
+		protected ComponentCollection()
+		{
+		}
+
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>
+		/// The moniker of the components the collection holds.
+		/// </summary>
+		protected abstract string ChildMoniker { get; }
+
+		/// <summary>
+		/// A collection is loaded by <see cref="Load"/>, never by key.
+		/// </summary>
+		protected override bool CanAutoLoad(string column)
+		{
+			return false;
+		}
+
+		public int Count
+		{
+			get
+			{
+				LoadIfNeeded();
+				return m_items.Count;
+			}
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			LoadIfNeeded();
+			return m_items.GetEnumerator();
+		}
+
+		/// <summary>
+		/// Orders the rows by a column, named by its CommonID or its name.
+		/// </summary>
+		public void SetOrderBy(string name, OrderByDirection direction)
+		{
+			SchemaTable table;
+			GetTheSchemaTable(out table);
+			SchemaColumn column = table.FindColumn(name);
+			if (column == null)
+			{
+				throw new ArgumentException(name + " is not a column of " + table.Name, "name");
+			}
+			m_orderBy.Clear();
+			m_orderBy.Add(column.Name + (direction == OrderByDirection.Desc ? " DESC" : " ASC"));
+			IsLoaded = false;
+		}
+
+		/// <summary>
+		/// Loads the rows that match the filter; no data found when there are none.
+		/// </summary>
+		public Result Load()
+		{
+			SchemaTable table;
+			GetTheSchemaTable(out table);
+			List<string> filter = table.Columns.Keys.Where(column => !IsNull(column)).ToList();
+			string sql = "SELECT * FROM " + m_sTableName
+				+ (filter.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filter.Select((column, i) => column + " = @p" + i)))
+				+ (m_orderBy.Count == 0 ? "" : " ORDER BY " + string.Join(", ", m_orderBy));
+			m_items.Clear();
+			using (SqliteCommand command = Command(sql, filter))
+			using (SqliteDataReader reader = command.ExecuteReader())
+			{
+				while (reader.Read())
+				{
+					Component child = (Component)ServerApplication.NewComponent(ChildMoniker, UserInfo);
+					child.Fill(reader);
+					m_items.Add(child);
+				}
+			}
+			IsLoaded = true;
+			IsValid = true;
+			return m_items.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		private void LoadIfNeeded()
+		{
+			if (!IsLoaded)
+			{
+				Load();
+			}
+		}
+	}
+}

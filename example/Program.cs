@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using Microsoft.Data.Sqlite;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Resources;
+
+namespace Welririx.Resources.Example
+{
+	/// <summary>
+	/// Creates a Resources database, adds code table rows and employees, and reads them back.
+	/// </summary>
+	public static class Program
+	{
+		public static void Main(string[] args)
+		{
+			string path = args.Length > 0 ? args[0] : "welririx-example.db";
+			File.Delete(path);
+			using (SqliteConnection connection = new SqliteConnection("Data Source=" + path))
+			using (SqliteCommand command = connection.CreateCommand())
+			{
+				connection.Open();
+				command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "db", "schema.sql"));
+				command.ExecuteNonQuery();
+			}
+			ServerApplication.Start("Data Source=" + path + ";Pooling=False");
+			UserInfo user = new UserInfo("example");
+
+			#region Code tables
+			Add(NewDepartment(user, "PW", "Public Works"));
+			Add(NewDepartment(user, "PARKS", "Parks and Recreation"));
+			JobClass jobClass = (JobClass)ServerApplication.NewComponent("Welririx.Resources.JobClass", user);
+			jobClass.Code = "OPER";
+			jobClass.Description = "Equipment Operator";
+			jobClass.HourlyRate = 31.25m;
+			jobClass.BenefitRate = 9.8750m;
+			Add(jobClass);
+
+			Department department = (Department)ServerApplication.NewComponent("Welririx.Resources.Department", user);
+			department.Code = "PW";
+			Console.WriteLine("Department {0}: {1}, added by {2}", department.Code, department.Description, department.GetDataValue("ADDBY"));
+			DepartmentCollection departments = (DepartmentCollection)ServerApplication.NewComponent("Welririx.Resources.DepartmentCollection", user);
+			foreach (Department each in departments)
+			{
+				Console.WriteLine("  listed: '{0}' {1}", each.Code, each.Description);
+			}
+			JobClass readJobClass = (JobClass)ServerApplication.NewComponent("Welririx.Resources.JobClass", user);
+			readJobClass.Code = "OPER";
+			Console.WriteLine("Job class {0}: {1}, hourly {2}, benefit {3}", readJobClass.Code, readJobClass.Description, readJobClass.HourlyRate, readJobClass.BenefitRate);
+			#endregion
+		}
+
+		private static Department NewDepartment(UserInfo user, string code, string description)
+		{
+			Department department = (Department)ServerApplication.NewComponent("Welririx.Resources.Department", user);
+			department.Code = code;
+			department.Description = description;
+			return department;
+		}
+
+		private static void Add(IComponent component)
+		{
+			Result result = component.Add();
+			if (!result.IsSuccess)
+			{
+				throw new InvalidOperationException(result.ToString());
+			}
+		}
+	}
+}
