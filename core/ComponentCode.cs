@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
@@ -57,11 +58,29 @@ namespace Welririx.Core
 		protected void Init(string tableName, string commonId, string codeColumn, string descriptionColumn, string effectiveDateColumn, string expireDateColumn)
 		{
 			m_sTableName = tableName;
-			KeyColumns.Add(new Welririx.Core.Data.DBRef(tableName, codeColumn));
+			KeyColumns.Add(new DBRef(tableName, codeColumn));
 			m_codeColumn = codeColumn;
 			m_descriptionColumn = descriptionColumn;
 			m_effectiveDateColumn = effectiveDateColumn;
 			m_expireDateColumn = expireDateColumn;
+		}
+
+		/// <summary>
+		/// The schema of a code table of the Resources owner: the columns every code table has, the code its key.
+		/// </summary>
+		protected static SchemaTable NewCodeSchemaTable(string name, string commonId, string moniker)
+		{
+			SchemaTable table = new SchemaTable { Name = name, Owner = "Resources", CommonID = commonId, ProductFamily = "Resources", HasNullRec = true, Moniker = moniker, TableType = TableType.ComponentCode };
+			table.AddColumn("ADDBY", "AddedBy", "V", 30);
+			table.AddColumn("ADDDTTM", "AddedDateTime", "T", 0).DefaultValue = "GETDATE()";
+			table.AddColumn("CODE", "Code", "V", 10).Key = "PRIMARY";
+			table.PrimaryKeyColl.Add("CODE");
+			table.AddColumn("DESCRIPT", "Description", "V", 300);
+			table.AddColumn("EFFDATE", "EffectiveDate", "T", 0);
+			table.AddColumn("EXPDATE", "ExpireDate", "T", 0);
+			table.AddColumn("MODBY", "LastModifiedBy", "V", 30);
+			table.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0);
+			return table;
 		}
 
 		public virtual string Code
@@ -121,6 +140,14 @@ namespace Welririx.Core
 
 		protected ComponentCodeData(int columnCount) : base(columnCount)
 		{
+		}
+
+		/// <summary>
+		/// The index of one of the columns every code table has.
+		/// </summary>
+		public override int GetColumnIndex(string name)
+		{
+			return Array.IndexOf(new string[] { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" }, name.ToUpper());
 		}
 	}
 

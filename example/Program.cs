@@ -48,6 +48,26 @@ namespace Welririx.Resources.Example
 			readJobClass.Code = "OPER";
 			Console.WriteLine("Job class {0}: {1}, hourly {2}, benefit {3}", readJobClass.Code, readJobClass.Description, readJobClass.HourlyRate, readJobClass.BenefitRate);
 			#endregion
+
+			#region Employee
+			IEmployee employee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", user);
+			employee.EmployeeID = "E100";
+			employee.Department = department;
+			employee.HourlyRate = 28.50m;
+			employee.HireDate = new DateTime(2024, 4, 1);
+			IContact contact = (IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", user);
+			contact.AddressLine1 = "12 Elm Street";
+			IContactIdentity identity = (IContactIdentity)ServerApplication.NewComponent("Welririx.Resources.ContactIdentity", user);
+			identity.FirstName = "Maria";
+			identity.LastName = "Lopez";
+			Check(employee.Add(contact, identity));
+
+			IEmployee readEmployee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", user);
+			readEmployee.EmployeeID = "E100";
+			decimal rate, benefitRate;
+			readEmployee.GetRatesBenefitRates(readEmployee.EmployeeID, DateTime.Today, out rate, out benefitRate);
+			Console.WriteLine("Employee {0}: {1} in {2}, rate {3} today", readEmployee.EmployeeID, readEmployee.Name, readEmployee.Department.Code, rate);
+			#endregion
 		}
 
 		private static Department NewDepartment(UserInfo user, string code, string description)
@@ -60,7 +80,11 @@ namespace Welririx.Resources.Example
 
 		private static void Add(IComponent component)
 		{
-			Result result = component.Add();
+			Check(component.Add());
+		}
+
+		private static void Check(Result result)
+		{
 			if (!result.IsSuccess)
 			{
 				throw new InvalidOperationException(result.ToString());

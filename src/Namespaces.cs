@@ -31,3 +31,6 @@ namespace Welririx.Core.Wrappers { }
 namespace Welririx.Core.Yaml { }
 namespace Welririx.Exceptions { }
 namespace Welririx.Framework.SharedObjects { }
+namespace Welririx.Core.Configuration { }
+namespace Welririx.Core.Lookup { }
+namespace Welririx.Core.Messages { }

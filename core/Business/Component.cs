@@ -213,7 +213,7 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		protected void InternalOnPropertyChanged(string column, object value)
+		protected virtual void InternalOnPropertyChanged(string column, object value)
 		{
 			PropertyChangedEventHandler handler = PropertyChanged;
 			if (handler != null)
@@ -268,12 +268,13 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Makes the component the child of the name.
+		/// Makes the component the child of the name; the parent's linking column takes the child's key.
 		/// </summary>
 		protected Result SetChild(string moniker, string name, IComponent child)
 		{
 			Adopt(child, name);
-			m_children[name] = new ChildEntry { Child = child };
+			Component component = child as Component;
+			m_children[name] = new ChildEntry { Child = child, Link = component == null ? null : component.KeyString() };
 			return Result.Success;
 		}
 
@@ -404,7 +405,11 @@ namespace Welririx.Core.Business
 			return InTransaction("D_" + m_sTableName, DeleteInternal, 2033);
 		}
 
-		private Result InTransaction(string name, Func<Result> operation, long exceptionCode)
+		/// <summary>
+		/// Runs the operation in the named transaction: commits on success, rolls back otherwise; an exception is
+		/// rolled back and answers the exception code.
+		/// </summary>
+		protected Result InTransaction(string name, Func<Result> operation, long exceptionCode)
 		{
 			Result result = BeginTransaction(name);
 			if (!result.IsSuccess)

@@ -40,6 +40,15 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
+		/// <summary>
+		/// A changed filter column makes the collection load again.
+		/// </summary>
+		protected override void InternalOnPropertyChanged(string column, object value)
+		{
+			IsLoaded = false;
+			base.InternalOnPropertyChanged(column, value);
+		}
+
 		public int Count
 		{
 			get

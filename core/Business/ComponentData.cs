@@ -52,7 +52,7 @@ namespace Welririx.Core.Business
 
 	/// <summary>
 	/// A component's data store: one public field a column, with a null and a dirty flag a column.
-	/// A new store has every column null and clean.
+	/// A new store has every column null and clean, at its null value.
 	/// </summary>
 	[Serializable]
 	public abstract class ComponentData : IComponentData
@@ -60,18 +60,34 @@ namespace Welririx.Core.Business
 		private static readonly ConcurrentDictionary<Tuple<Type, string>, FieldInfo> s_fields = new ConcurrentDictionary<Tuple<Type, string>, FieldInfo>();
 		private readonly bool[] m_null;
 		private readonly bool[] m_dirty;
+		private readonly string[] m_columns;
 
 		protected ComponentData(int columnCount)
 		{
 			m_null = new bool[columnCount];
 			m_dirty = new bool[columnCount];
 			Array.Fill(m_null, true);
+			foreach (FieldInfo field in GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				field.SetValue(this, NullDefault.For(field.FieldType));
+			}
+		}
+
+		/// <summary>
+		/// A store of the named columns, whose index is their place in the list.
+		/// </summary>
+		protected ComponentData(string[] columns) : this(columns.Length)
+		{
+			m_columns = columns;
 		}
 
 		/// <summary>
 		/// The index of a column, -1 for a name that is not a column.
 		/// </summary>
-		public abstract int GetColumnIndex(string name);
+		public virtual int GetColumnIndex(string name)
+		{
+			return m_columns == null ? -1 : Array.IndexOf(m_columns, name.ToUpper());
+		}
 
 		public void SetDirty(string column)
 		{
@@ -173,10 +189,20 @@ namespace Welririx.Core.Business
 		{
 		}
 
+		protected ComponentData(string[] columns) : base(columns)
+		{
+		}
+
 		/// <summary>
-		/// Copies every field of one store into another.
+		/// Copies every column field of one store into another.
 		/// </summary>
-		protected abstract void Copy(T from, T to);
+		protected virtual void Copy(T from, T to)
+		{
+			foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				field.SetValue(to, field.GetValue(from));
+			}
+		}
 
 		public override void CopyFrom(ComponentData other)
 		{

@@ -6,7 +6,7 @@ namespace Welririx.Resources
 	/// EmployeeRateHistory Object
 	/// </summary>
 	[Serializable()]
-	public class EmployeeRateHistory : EmployeeRateHistoryBase, IEmployeeRateHistory
+	public partial class EmployeeRateHistory : EmployeeRateHistoryBase, IEmployeeRateHistory
 	{
 		/// <summary>
 		/// Constructor

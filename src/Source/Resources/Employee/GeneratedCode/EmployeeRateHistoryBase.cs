@@ -1,6 +1,7 @@
 namespace Welririx.Resources
 {
 	using Welririx.Core;
+	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 
@@ -418,7 +419,7 @@ namespace Welririx.Resources
 					_employeeRateHistoryBaseData.EMPLOYEE = " ";
 					_employeeRateHistoryBaseData.SetNotNull("EMPLOYEE");
 				}
-				oSet = GetChild("Welririx.Resources.Employee", "Employee", ref oChild, true);
+				oSet = GetChild("Welririx.Resources.Employee", "Employee", out oChild, true);
 				if (oSet[0].Code == (long)Errors.DataNotFound)
 				{
 					(oChild as IEmployee).EmployeeID = _employeeRateHistoryBaseData.EMPLOYEE;

@@ -15,8 +15,7 @@ namespace Welririx.Resources
 		/// <summary>
 		/// The components SchemaTable.
 		/// </summary>
-		protected static SchemaTable m_SchemaTable;
-		private static object m_SchemaTableSync = new object();
+		protected static SchemaTable m_SchemaTable = NewCodeSchemaTable("EMPRESPTYPE", "Responsibility", "Welririx.Resources.Responsibility");
 
 		private ResponsibilityBaseData _responsibilityBaseData = new ResponsibilityBaseData();
 
@@ -25,14 +24,12 @@ namespace Welririx.Resources
 		{
 			Init("EMPRESPTYPE", "Responsibility", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
 			_componentCodeData = _responsibilityBaseData;
-			SetDefaultValues();
 		}
 
 		public ResponsibilityBase(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			Init("EMPRESPTYPE", "Responsibility", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
 			_componentCodeData = _responsibilityBaseData;
-			SetDefaultValues();
 		}
 		#endregion
 
@@ -60,51 +57,8 @@ namespace Welririx.Resources
 		/// </summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			if (m_SchemaTable == null)
-			{
-				lock (m_SchemaTableSync)
-				{
-					if (m_SchemaTable == null)
-					{
-						oTable = new SchemaTable();
-						oTable.Name = "EMPRESPTYPE";
-						oTable.Owner = "Resources";
-						oTable.CommonID = "Responsibility";
-						oTable.ProductFamily = "Resources";
-						oTable.HasNullRec = true;
-						oTable.Moniker = "Welririx.Resources.Responsibility";
-						oTable.TableType = TableType.ComponentCode;
-						oTable.AddColumn("ADDBY", "AddedBy", "V", 30);
-						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0).DefaultValue = "GETDATE()";
-						oTable.AddColumn("CODE", "Code", "V", 10).Key = "PRIMARY";
-						oTable.PrimaryKeyColl.Add("CODE");
-						oTable.AddColumn("DESCRIPT", "Description", "V", 300);
-						oTable.AddColumn("EFFDATE", "EffectiveDate", "T", 0);
-						oTable.AddColumn("EXPDATE", "ExpireDate", "T", 0);
-						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30);
-						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0);
-						m_SchemaTable = oTable;
-					}
-				}
-			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		/// <summary>
-		/// Sets all fields of the component to their default values.
-		/// </summary>
-		public override void SetDefaultValues()
-		{
-			_responsibilityBaseData.ADDBY = NullDefault.StringDefault;
-			_responsibilityBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_responsibilityBaseData.CODE = NullDefault.StringDefault;
-			_responsibilityBaseData.DESCRIPT = NullDefault.StringDefault;
-			_responsibilityBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_responsibilityBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_responsibilityBaseData.MODBY = NullDefault.StringDefault;
-			_responsibilityBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
 		}
 		#endregion
 
@@ -133,23 +87,6 @@ namespace Welririx.Resources
 
 			public ResponsibilityBaseData() : base(8)
 			{
-			}
-
-			protected override void Copy(ResponsibilityBaseData from, ResponsibilityBaseData to)
-			{
-				to.ADDBY = from.ADDBY;
-				to.ADDDTTM = from.ADDDTTM;
-				to.CODE = from.CODE;
-				to.DESCRIPT = from.DESCRIPT;
-				to.EFFDATE = from.EFFDATE;
-				to.EXPDATE = from.EXPDATE;
-				to.MODBY = from.MODBY;
-				to.MODDTTM = from.MODDTTM;
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return Array.IndexOf(new string[] { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" }, name.ToUpper());
 			}
 		}
 		#endregion
