@@ -70,8 +70,8 @@ namespace Welririx.Core.Business
 		/// </summary>
 		internal Result CommitTransaction(string name)
 		{
-			PopTransaction(name);
-			if (m_transactionNames.Count == 0)
+			CheckInnermost(name);
+			if (m_transactionNames.Count == 1)
 			{
 				m_transaction.Commit();
 				EndTransaction();
@@ -80,6 +80,7 @@ namespace Welririx.Core.Business
 			{
 				m_transaction.Release(name);
 			}
+			m_transactionNames.Pop();
 			return Result.Success;
 		}
 
@@ -88,10 +89,10 @@ namespace Welririx.Core.Business
 		/// </summary>
 		internal Result RollBackTransaction(string name)
 		{
-			PopTransaction(name);
+			CheckInnermost(name);
+			m_transactionNames.Pop();
 			if (m_transactionNames.Count == 0)
 			{
-				m_transaction.Rollback();
 				EndTransaction();
 			}
 			else
@@ -102,15 +103,17 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		private void PopTransaction(string name)
+		private void CheckInnermost(string name)
 		{
 			if (m_transactionNames.Count == 0 || m_transactionNames.Peek() != name)
 			{
 				throw new InvalidOperationException("Transaction " + name + " is not the innermost open transaction.");
 			}
-			m_transactionNames.Pop();
 		}
 
+		/// <summary>
+		/// Ends the database transaction; one that was not committed is rolled back.
+		/// </summary>
 		private void EndTransaction()
 		{
 			m_transaction.Dispose();
