@@ -143,11 +143,10 @@ namespace Welririx.Core
 		}
 
 		/// <summary>
-		/// The index of one of the columns every code table has.
+		/// A store of just the columns every code table has.
 		/// </summary>
-		public override int GetColumnIndex(string name)
+		protected ComponentCodeData() : base(new string[] { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" })
 		{
-			return Array.IndexOf(new string[] { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" }, name.ToUpper());
 		}
 	}
 

@@ -484,8 +484,8 @@ namespace Welririx.Core.Business
 			SetStoreValue("MODDTTM", DateTime.Now);
 			List<string> columns = StoredColumns(Schema()).Where(column => !IsKeyColumn(column)).ToList();
 			string sql = "UPDATE " + m_sTableName + " SET " + string.Join(", ", columns.Select((column, i) => column + " = @p" + i))
-				+ KeyCondition(columns.Count);
-			Execute(sql, columns.Concat(KeyColumns.Select(key => key.Column)).ToList());
+				+ Where(KeyNames(), columns.Count);
+			Execute(sql, columns.Concat(KeyNames()).ToList());
 			Data.ClearDirty();
 			return result;
 		}
@@ -495,7 +495,7 @@ namespace Welririx.Core.Business
 		/// </summary>
 		protected Result DeleteInternal()
 		{
-			if (Execute("DELETE FROM " + m_sTableName + KeyCondition(0), KeyColumns.Select(key => key.Column).ToList()) == 0)
+			if (Execute("DELETE FROM " + m_sTableName + Where(KeyNames(), 0), KeyNames()) == 0)
 			{
 				return InvalidRecord();
 			}
@@ -518,7 +518,7 @@ namespace Welririx.Core.Business
 			return UserInfo.RollBackTransaction(name);
 		}
 
-		private SchemaTable Schema()
+		internal SchemaTable Schema()
 		{
 			SchemaTable table;
 			GetTheSchemaTable(out table);
@@ -545,9 +545,17 @@ namespace Welririx.Core.Business
 			return string.Join("\u001f", KeyColumns.Select(key => Convert.ToString(Data.GetValue(key.Column), CultureInfo.InvariantCulture)));
 		}
 
-		private string KeyCondition(int firstParameter)
+		private List<string> KeyNames()
 		{
-			return " WHERE " + string.Join(" AND ", KeyColumns.Select((key, i) => key.Column + " = @p" + (firstParameter + i)));
+			return KeyColumns.Select(key => key.Column).ToList();
+		}
+
+		/// <summary>
+		/// The condition that each column equals its parameter, from @p and the first parameter's number on; none for no columns.
+		/// </summary>
+		internal static string Where(List<string> columns, int firstParameter)
+		{
+			return columns.Count == 0 ? "" : " WHERE " + string.Join(" AND ", columns.Select((column, i) => column + " = @p" + (firstParameter + i)));
 		}
 
 		private Result InvalidRecord()
@@ -594,7 +602,7 @@ namespace Welririx.Core.Business
 				return Result.NoDataFound;
 			}
 			List<string> names = columns.Select(column => column.Column).ToList();
-			string sql = "SELECT * FROM " + m_sTableName + " WHERE " + string.Join(" AND ", names.Select((column, i) => column + " = @p" + i));
+			string sql = "SELECT * FROM " + m_sTableName + Where(names, 0);
 			using (SqliteCommand command = Command(sql, names))
 			using (SqliteDataReader reader = command.ExecuteReader())
 			{

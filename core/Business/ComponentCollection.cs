@@ -69,8 +69,7 @@ namespace Welririx.Core.Business
 		/// </summary>
 		public void SetOrderBy(string name, OrderByDirection direction)
 		{
-			SchemaTable table;
-			GetTheSchemaTable(out table);
+			SchemaTable table = Schema();
 			SchemaColumn column = table.FindColumn(name);
 			if (column == null)
 			{
@@ -86,11 +85,9 @@ namespace Welririx.Core.Business
 		/// </summary>
 		public Result Load()
 		{
-			SchemaTable table;
-			GetTheSchemaTable(out table);
-			List<string> filter = table.Columns.Keys.Where(column => !IsNull(column)).ToList();
+			List<string> filter = Schema().Columns.Keys.Where(column => !IsNull(column)).ToList();
 			string sql = "SELECT * FROM " + m_sTableName
-				+ (filter.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filter.Select((column, i) => column + " = @p" + i)))
+				+ Where(filter, 0)
 				+ (m_orderBy.Count == 0 ? "" : " ORDER BY " + string.Join(", ", m_orderBy));
 			m_items.Clear();
 			using (SqliteCommand command = Command(sql, filter))

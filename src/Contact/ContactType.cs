@@ -36,7 +36,7 @@ namespace Welririx.Resources
 		[Serializable]
 		public class ContactTypeData : ComponentCodeData<ContactTypeData>
 		{
-			public ContactTypeData() : base(8)
+			public ContactTypeData() : base()
 			{
 			}
 		}

@@ -85,7 +85,7 @@ namespace Welririx.Resources
 			string IComponentCodeData.CODE { get { return base.CODE; } set { base.CODE = value; } }
 			string IComponentCodeData.DESCRIPT { get { return base.DESCRIPT; } set { base.DESCRIPT = value; } }
 
-			public ResponsibilityBaseData() : base(8)
+			public ResponsibilityBaseData() : base()
 			{
 			}
 		}
