@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
@@ -65,6 +66,14 @@ namespace Welririx.Core
 				((Component)component).UserInfo = userInfo;
 			}
 			return component;
+		}
+
+		/// <summary>
+		/// The schema loader of the provider's queries.
+		/// </summary>
+		public static SchemaLoader GetSchemaLoader(UserInfo provider)
+		{
+			return new SchemaLoader(provider);
 		}
 
 		/// <summary>

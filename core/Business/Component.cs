@@ -503,6 +503,14 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>
+		/// The provider of the component's queries: its user.
+		/// </summary>
+		protected UserInfo GetProvider()
+		{
+			return UserInfo;
+		}
+
 		protected Result BeginTransaction(string name)
 		{
 			return UserInfo.BeginTransaction(name);

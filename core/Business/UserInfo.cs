@@ -49,6 +49,14 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
+		/// The provider of the user's queries: the user itself, with its connection and transaction.
+		/// </summary>
+		public UserInfo GetProvider()
+		{
+			return this;
+		}
+
+		/// <summary>
 		/// The outermost name opens a database transaction, an inner one a savepoint.
 		/// </summary>
 		internal Result BeginTransaction(string name)

@@ -171,7 +171,10 @@ namespace Welririx.Resources
 			table.AddColumn("CNTCTKEY", "ContactKey", "I", 0).RefTable = "ZEQ_CONTACT";
 			table.PrimaryKeyColl.Add("CNTCTKEY");
 			table.AddColumn("CONTACTTYPE", "ContactType", "V", 10);
-			table.AddColumn("IDENTITYKEY", "Identity", "I", 0);
+			SchemaColumn identity = table.AddColumn("IDENTITYKEY", "Identity", "I", 0);
+			identity.FKey = "Contact.CONTACTIDENTITY";
+			identity.FKeyAsCommonID = "Resources.ContactIdentity";
+			identity.FKeyColName = "IDENTITYKEY";
 			table.AddColumn("MODBY", "LastModifiedBy", "V", 30);
 			table.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0);
 			table.AddColumn("STATE", "State", "V", 2);

@@ -79,6 +79,8 @@ namespace Welririx.Resources
 			table.AddColumn("ADDDTTM", "AddedDateTime", "T", 0);
 			table.AddColumn("FEDTAXID", "FederalTaxID", "V", 11);
 			table.AddColumn("FIRSTNAME", "FirstName", "V", 30);
+			// computed by the database from the three names; the data store does not hold it
+			table.AddColumn("FULLNAME", "FullName", "V", 92);
 			table.AddColumn("IDENTITYKEY", "IdentityKey", "I", 0).RefTable = "ZEQ_CONTACTIDENTITY";
 			table.PrimaryKeyColl.Add("IDENTITYKEY");
 			table.AddColumn("LASTNAME", "LastName", "V", 30);
