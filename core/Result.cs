@@ -67,6 +67,13 @@ namespace Welririx.Core
 		}
 
 		/// <summary>
+		/// A result of one error with a message.
+		/// </summary>
+		public Result(long code, string message) : this(code, ResultSeverity.Error, message)
+		{
+		}
+
+		/// <summary>
 		/// A result of one entry for an exception.
 		/// </summary>
 		public Result(long code, ResultSeverity severity, Exception exception) : this(code, severity, exception.Message)

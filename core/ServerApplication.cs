@@ -77,6 +77,14 @@ namespace Welririx.Core
 		}
 
 		/// <summary>
+		/// Makes the component of the moniker for the user; the callers give no owner (null).
+		/// </summary>
+		public static object NewComponent(string moniker, object owner, UserInfo userInfo)
+		{
+			return NewComponent(moniker, userInfo);
+		}
+
+		/// <summary>
 		/// Today's date on the server.
 		/// </summary>
 		public static DateTime GetDateToday()

@@ -68,6 +68,43 @@ namespace Welririx.Resources.Example
 			readEmployee.GetRatesBenefitRates(readEmployee.EmployeeID, DateTime.Today, out rate, out benefitRate);
 			Console.WriteLine("Employee {0}: {1} in {2}, rate {3} today", readEmployee.EmployeeID, readEmployee.Name, readEmployee.Department.Code, rate);
 			#endregion
+
+			#region Leave
+			LeaveType vacation = (LeaveType)ServerApplication.NewComponent("Welririx.Resources.LeaveType", user);
+			vacation.Code = "VAC";
+			vacation.RateMultiplier = 1m;
+			Add(vacation);
+			BudgetNumber source = NewBudgetNumber(user, "100-5100");
+			BudgetNumber destination = NewBudgetNumber(user, "100-6200");
+			AccountingPeriod december = (AccountingPeriod)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriod", user);
+			december.FiscalYear = 2027;
+			december.Period = 6;
+			december.StartDate = new DateTime(2026, 12, 1);
+			december.EndDate = new DateTime(2026, 12, 31);
+			Add(december);
+
+			EmployeeLeave leave = (EmployeeLeave)ServerApplication.NewComponent("Welririx.Resources.EmployeeLeave", user);
+			leave.Employee = readEmployee;
+			leave.LeaveType = vacation;
+			leave.SourceBudgetNumber = source;
+			leave.DestBudgetNumber = destination;
+			leave.LeaveDateTime = new DateTime(2026, 12, 14, 8, 0, 0);
+			leave.LeaveDateTimeEnd = new DateTime(2026, 12, 15, 16, 0, 0);
+			leave.LeaveHours = 16;
+			Check(leave.AddEmployeeLeaveLaborUsage());
+			EmployeeLeaveCollection leaves = (EmployeeLeaveCollection)ServerApplication.NewComponent("Welririx.Resources.EmployeeLeaveCollection", user);
+			leaves.Employee = "E100";
+			foreach (EmployeeLeave part in leaves)
+			{
+				Console.WriteLine("Leave {0}: {1:g} to {2:t}, {3} hours, cost {4}", part.CostKey, part.LeaveDateTime, part.LeaveDateTimeEnd, part.LeaveHours, part.TotalCost);
+			}
+			Journal journal = (Journal)ServerApplication.NewComponent("Welririx.Resources.Journal", user);
+			for (journal.JournalKey = 1; journal.CheckInDatabase().IsSuccess; journal.JournalKey++)
+			{
+				Console.WriteLine("  journal {0}/{1} no. {2}: {3} from {4} to {5}", journal.FiscalYear, journal.AccountingPeriod, journal.TransactionNumber,
+					journal.Amount, journal.CreditBudgetNumber.Code, journal.DebitBudgetNumber.Code);
+			}
+			#endregion
 		}
 
 		private static Department NewDepartment(UserInfo user, string code, string description)
@@ -76,6 +113,14 @@ namespace Welririx.Resources.Example
 			department.Code = code;
 			department.Description = description;
 			return department;
+		}
+
+		private static BudgetNumber NewBudgetNumber(UserInfo user, string code)
+		{
+			BudgetNumber budgetNumber = (BudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", user);
+			budgetNumber.Code = code;
+			Add(budgetNumber);
+			return budgetNumber;
 		}
 
 		private static void Add(IComponent component)

@@ -96,6 +96,28 @@ namespace Welririx.Core.Business
 			get { return true; }
 		}
 
+		/// <summary>
+		/// Insert while the component is being added, Deleted once it was deleted.
+		/// </summary>
+		public ComponentProcessStatus ComponentStatus { get; private set; }
+
+		/// <summary>
+		/// The user who added the row (ADDBY).
+		/// </summary>
+		public string AddedBy
+		{
+			get { return Convert.ToString(GetDataValue("ADDBY")); }
+		}
+
+		/// <summary>
+		/// The value of the first key column.
+		/// </summary>
+		public object PrimaryKey
+		{
+			get { return GetDataValue(KeyColumns[0].Column); }
+			set { SetDataValue(KeyColumns[0].Column, value); }
+		}
+
 		public virtual string SystemLicense
 		{
 			get { return ""; }
@@ -238,6 +260,15 @@ namespace Welririx.Core.Business
 			return string.Format(CultureInfo.InvariantCulture, ServerApplication.Strings.LoadLocalString(key), args);
 		}
 
+		/// <summary>
+		/// Gives the message of the key, formatted with the arguments (none for null).
+		/// </summary>
+		protected Result LoadLocalString(ref string text, string key, params string[] args)
+		{
+			text = LoadLocalString(key, args ?? new string[0]);
+			return Result.Success;
+		}
+
 		#endregion
 
 		#region Children
@@ -282,6 +313,28 @@ namespace Welririx.Core.Business
 		{
 			m_children.Remove(name);
 			return Result.Success;
+		}
+
+		/// <summary>
+		/// The child of the name that the column links by the child's key column: a new child takes the column's
+		/// value as its key, else the column takes the child's key.
+		/// </summary>
+		protected IComponent GetLinkedChild(string moniker, string name, string column, string childKey)
+		{
+			if (CanAutoLoad(column))
+			{
+				LoadByKey();
+			}
+			IComponent child;
+			if (GetChild(moniker, name, out child).Code == 30)
+			{
+				child.SetDataValue(childKey, GetDataValue(column));
+			}
+			else
+			{
+				SetDataValue(column, child.GetDataValue(childKey));
+			}
+			return child;
 		}
 
 		private void Adopt(IComponent child, string name)
@@ -428,15 +481,10 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Checks the component, takes new keys from their sequence tables, fills ADDBY/ADDDTTM and inserts the row.
+		/// Takes new keys from their sequence tables, checks the component, fills ADDBY/ADDDTTM and inserts the row.
 		/// </summary>
 		protected Result AddInternal()
 		{
-			Result result = CheckBeforeAdd();
-			if (!result.IsSuccess)
-			{
-				return result;
-			}
 			SchemaTable table = Schema();
 			foreach (DBRef key in KeyColumns)
 			{
@@ -448,6 +496,13 @@ namespace Welririx.Core.Business
 						SetStoreValue(key.Column, Convert.ToInt32(command.ExecuteScalar()));
 					}
 				}
+			}
+			ComponentStatus = ComponentProcessStatus.Insert;
+			Result result = CheckBeforeAdd();
+			ComponentStatus = ComponentProcessStatus.None;
+			if (!result.IsSuccess)
+			{
+				return result;
 			}
 			SetStoreValue("ADDBY", UserInfo.UserName);
 			SetStoreValue("ADDDTTM", DateTime.Now);
@@ -500,6 +555,7 @@ namespace Welririx.Core.Business
 				return InvalidRecord();
 			}
 			IsLoaded = false;
+			ComponentStatus = ComponentProcessStatus.Deleted;
 			return Result.Success;
 		}
 

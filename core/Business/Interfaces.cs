@@ -18,6 +18,8 @@ namespace Welririx.Core.Business
 	public interface IComponent : IReadOnlyComponent
 	{
 		bool IsEffective { get; }
+		string AddedBy { get; }
+		object PrimaryKey { get; set; }
 		IComponentData UnderlyingDataStore { get; }
 		object GetDataValue(string name);
 		Result SetDataValue(string name, object value);

@@ -29,6 +29,18 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>
+	/// Where a component stands in its life; the components spell "being added" three ways.
+	/// </summary>
+	public enum ComponentProcessStatus
+	{
+		None,
+		Insert,
+		InsertPending = Insert,
+		PROCESS_STATUS_ADD = Insert,
+		Deleted
+	}
+
+	/// <summary>
 	/// Sort direction of a collection's order by.
 	/// </summary>
 	public enum OrderByDirection

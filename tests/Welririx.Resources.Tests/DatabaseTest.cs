@@ -34,6 +34,32 @@ namespace Welririx.Resources.Tests
 		}
 
 		/// <summary>
+		/// Adds an employee with a new contact and identity through Add(IContact, IContactIdentity).
+		/// </summary>
+		protected IEmployee AddEmployee(string id, string department, decimal rate, DateTime hireDate, string supervisor = "", string section = "")
+		{
+			IEmployee employee = New<IEmployee>("Employee");
+			employee.EmployeeID = id;
+			employee.SetDataValue("DEPT", department);
+			employee.SetDataValue("SUPR", supervisor);
+			employee.SetDataValue("SECT", section);
+			employee.HourlyRate = rate;
+			employee.BenefitRate = rate / 5;
+			employee.HireDate = hireDate;
+			IContact contact = New<IContact>("Contact");
+			contact.AddressLine1 = "1 Main Street";
+			contact.City = "Springfield";
+			IContactIdentity identity = New<IContactIdentity>("ContactIdentity");
+			identity.FirstName = "Ann";
+			identity.MiddleName = "B";
+			identity.LastName = "Lee " + id;
+			identity.FederalTaxID = "123456789";
+			Result result = employee.Add(contact, identity);
+			Assert.True(result.IsSuccess, result.ToString());
+			return employee;
+		}
+
+		/// <summary>
 		/// Runs SQL on the database directly; returns the first value of the last statement.
 		/// </summary>
 		protected object Execute(string sql)

@@ -27,31 +27,6 @@ namespace Welririx.Resources.Tests
 			Assert.True(section.Add().IsSuccess);
 		}
 
-		/// <summary>
-		/// Adds an employee with a new contact and identity through Add(IContact, IContactIdentity).
-		/// </summary>
-		private IEmployee AddEmployee(string id, string department, decimal rate, DateTime hireDate, string supervisor = "")
-		{
-			IEmployee employee = New<IEmployee>("Employee");
-			employee.EmployeeID = id;
-			employee.SetDataValue("DEPT", department);
-			employee.SetDataValue("SUPR", supervisor);
-			employee.HourlyRate = rate;
-			employee.BenefitRate = rate / 5;
-			employee.HireDate = hireDate;
-			IContact contact = New<IContact>("Contact");
-			contact.AddressLine1 = "1 Main Street";
-			contact.City = "Springfield";
-			IContactIdentity identity = New<IContactIdentity>("ContactIdentity");
-			identity.FirstName = "Ann";
-			identity.MiddleName = "B";
-			identity.LastName = "Lee " + id;
-			identity.FederalTaxID = "123456789";
-			Result result = employee.Add(contact, identity);
-			Assert.True(result.IsSuccess, result.ToString());
-			return employee;
-		}
-
 		private IEmployee Load(string id)
 		{
 			IEmployee employee = New<IEmployee>("Employee");

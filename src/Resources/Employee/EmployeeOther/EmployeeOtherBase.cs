@@ -363,7 +363,7 @@ namespace Welririx.Resources
 					_employeeOtherBaseData.BGTNO = (int)1;
           			_employeeOtherBaseData.SetNotNull("BGTNO");
 				}
-				result = GetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", ref oComponent, true);
+				result = GetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", out oComponent, true);
 				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IBudgetNumberBase)oComponent).BudgetNumberKey = _employeeOtherBaseData.BGTNO;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
@@ -414,7 +414,7 @@ namespace Welririx.Resources
 					_employeeOtherBaseData.EMPID = " ";
           			_employeeOtherBaseData.SetNotNull("EMPID");
 				}
-				result = GetChild("Welririx.Resources.Employee", "Employee", ref oComponent, true);
+				result = GetChild("Welririx.Resources.Employee", "Employee", out oComponent, true);
 				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IEmployeeBase)oComponent).EmployeeID = _employeeOtherBaseData.EMPID;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
@@ -497,7 +497,7 @@ namespace Welririx.Resources
 					_employeeOtherBaseData.JOBCLASS = " ";
           			_employeeOtherBaseData.SetNotNull("JOBCLASS");
 				}
-				result = GetChild("Welririx.Resources.JobClass", "JobClassification", ref oComponent, true);
+				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out oComponent, true);
 				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.JOBCLASS;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
@@ -548,7 +548,7 @@ namespace Welririx.Resources
 					_employeeOtherBaseData.LABOR = " ";
           			_employeeOtherBaseData.SetNotNull("LABOR");
 				}
-				result = GetChild("Welririx.Resources.LaborType", "LaborType", ref oComponent, true);
+				result = GetChild("Welririx.Resources.LaborType", "LaborType", out oComponent, true);
 				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.LABOR;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
@@ -598,7 +598,7 @@ namespace Welririx.Resources
 					_employeeOtherBaseData.PAYTYPE = " ";
           			_employeeOtherBaseData.SetNotNull("PAYTYPE");
 				}
-				result = GetChild("Welririx.Resources.PayType", "PayType", ref oComponent, true);
+				result = GetChild("Welririx.Resources.PayType", "PayType", out oComponent, true);
 				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.PAYTYPE;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
@@ -777,7 +777,7 @@ namespace Welririx.Resources
 					_employeeOtherBaseData.SRCBGTNO = (int)1;
           			_employeeOtherBaseData.SetNotNull("SRCBGTNO");
 				}
-				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", ref oComponent, true);
+				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", out oComponent, true);
 				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IBudgetNumberBase)oComponent).BudgetNumberKey = _employeeOtherBaseData.SRCBGTNO;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.

@@ -100,7 +100,7 @@ namespace Welririx.Resources
 			pIJournalR.Origin = JournalOrigin.EmployeeOther;
 			
 			IAccountingPeriodCollection pIAccountingPeriodCollection = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", this.UserInfo);
-			result = pIAccountingPeriodCollection.GetFiscalYearAndAccountPeriod(this.ChargeDateTime, ref iTempFiscalYear, ref iTempPeriod);
+			result = pIAccountingPeriodCollection.GetFiscalYearAndAccountPeriod(this.ChargeDateTime, out iTempFiscalYear, out iTempPeriod);
             if (result.IsSuccess)
 			{
 				pIJournalR.FiscalYear                 = iTempFiscalYear;
@@ -130,7 +130,7 @@ namespace Welririx.Resources
 			pIJournalR.Origin = JournalOrigin.EmployeeOther;
 			
 			IAccountingPeriodCollection pIAccountingPeriodCollection = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", this.UserInfo);
-			result = pIAccountingPeriodCollection.GetFiscalYearAndAccountPeriod(other.ChargeDateTime, ref iTempFiscalYear, ref iTempPeriod);
+			result = pIAccountingPeriodCollection.GetFiscalYearAndAccountPeriod(other.ChargeDateTime, out iTempFiscalYear, out iTempPeriod);
             if (result.IsSuccess)
 			{
 				pIJournalR.FiscalYear                 = iTempFiscalYear;
@@ -504,7 +504,7 @@ namespace Welririx.Resources
 				if (result.IsSuccess)
 					result = pDs.Init(pSchema, this.UserInfo.GetProvider());
 				if (result.IsSuccess)
-					result = pDs.Select_AsSingleTable(DBOperativeCollectionRow, DBOperativeCollectionWhere, null, ref ds);
+					result = pDs.Select_AsSingleTable(DBOperativeCollectionRow, DBOperativeCollectionWhere, null, out ds);
 			}
 			return result;
 		}
