@@ -37,6 +37,16 @@ namespace Welririx.Core
 	}
 
 	/// <summary>
+	/// The framework's result codes under the names some components use.
+	/// </summary>
+	public enum ResultEnum : long
+	{
+		COMPONENT_NOT_FOUND = Errors.DataNotFound,
+		COMPONENT_NOT_EFFECTIVE = Errors.ComponentConnection,
+		COMPONENT_ERROR_INVALID_VALUE = Errors.ComponentInvalidValue
+	}
+
+	/// <summary>
 	/// The outcome of an operation: a list of entries, each with a code, a severity and a message or exception.
 	/// An empty result is a success.
 	/// </summary>
@@ -47,6 +57,9 @@ namespace Welririx.Core
 		private readonly long m_code;
 		private readonly ResultSeverity m_severity;
 		private readonly string m_message;
+
+		public const ResultSeverity SEVERITY_ERROR = ResultSeverity.Error;
+		public const ResultSeverity SEVERITY_FAILURE = ResultSeverity.Failure;
 
 		/// <summary>
 		/// An empty, successful result.

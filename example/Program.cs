@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using Microsoft.Data.Sqlite;
 using Welririx.Core;
@@ -67,6 +68,23 @@ namespace Welririx.Resources.Example
 			decimal rate, benefitRate;
 			readEmployee.GetRatesBenefitRates(readEmployee.EmployeeID, DateTime.Today, out rate, out benefitRate);
 			Console.WriteLine("Employee {0}: {1} in {2}, rate {3} today", readEmployee.EmployeeID, readEmployee.Name, readEmployee.Department.Code, rate);
+			#endregion
+
+			#region Availability
+			IAvailability availability = (IAvailability)ServerApplication.NewComponent("Welririx.Resources.Availability", user);
+			availability.Employee = readEmployee;
+			availability.DayOfWeek = (int)DayOfWeek.Monday;
+			availability.ShiftBeginTime = DateTime.Today.AddHours(7);
+			availability.ShiftEndTime = DateTime.Today.AddHours(15.5);
+			Add(availability);
+			DateTime monday = new DateTime(2025, 6, 2);
+			Hashtable unavailable;
+			Check(((Employee)readEmployee).GetEmployeeUnavailableTime(monday, monday.AddDays(1), out unavailable));
+			Console.WriteLine("Employee {0} is available on {1}s from {2:t} to {3:t}, unavailable on {4:d}:", readEmployee.EmployeeID, availability.DayOfWeekString, availability.ShiftBeginTime, availability.ShiftEndTime, monday);
+			foreach (DictionaryEntry period in new SortedList(unavailable))
+			{
+				Console.WriteLine("  {0:g} to {1:g}", period.Key, period.Value);
+			}
 			#endregion
 		}
 

@@ -10,7 +10,6 @@ namespace Welririx.Core.SystemParameter { }
 namespace Welririx.Core.UserSecurity { }
 namespace Welririx.Core.UserProfile { }
 namespace Welririx.Core.Utility { }
-namespace Welririx.Core.Attachments { }
 namespace Welririx.Lib.Attachments { }
 namespace Welririx.Core.Business.Rules { }
 namespace Welririx.Core.Collections { }
@@ -34,3 +33,13 @@ namespace Welririx.Framework.SharedObjects { }
 namespace Welririx.Core.Configuration { }
 namespace Welririx.Core.Lookup { }
 namespace Welririx.Core.Messages { }
+namespace Welririx.Core.Data.QueryEngine { }
+namespace Welririx.Core.Data.Common { }
+namespace Welririx.Core.Data.Expressions { }
+namespace Welririx.Core.Utils { }
+namespace Welririx.Core.Globalization { }
+namespace Welririx.Core.CodeModification { }
+namespace Welririx.Core.Internal { }
+namespace Welririx.Core.BusinessRule { }
+namespace Welririx.Core.Workflows { }
+namespace Welririx.Security { }

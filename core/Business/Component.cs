@@ -96,6 +96,19 @@ namespace Welririx.Core.Business
 			get { return true; }
 		}
 
+		/// <summary>
+		/// The operation the component is in.
+		/// </summary>
+		public ComponentProcessStatus ComponentStatus { get; private set; }
+
+		/// <summary>
+		/// True when the key is that of the table's null record (' ' or 1), which unset references name.
+		/// </summary>
+		public bool IsNullRec
+		{
+			get { return Schema().HasNullRec && KeyColumns.TrueForAll(key => " ".Equals(Data.GetValue(key.Column)) || 1.Equals(Data.GetValue(key.Column))); }
+		}
+
 		public virtual string SystemLicense
 		{
 			get { return ""; }
@@ -361,6 +374,14 @@ namespace Welririx.Core.Business
 			return IsLoaded ? Result.Success : InvalidRecord();
 		}
 
+		/// <summary>
+		/// Succeeds when every key column is set; a component without its key is not a valid record.
+		/// </summary>
+		public Result CheckRequiredIDs()
+		{
+			return KeyIsSet() ? Result.Success : InvalidRecord();
+		}
+
 		protected virtual Result CheckAllRequired()
 		{
 			return Result.Success;
@@ -432,7 +453,9 @@ namespace Welririx.Core.Business
 		/// </summary>
 		protected Result AddInternal()
 		{
+			ComponentStatus = ComponentProcessStatus.Insert;
 			Result result = CheckBeforeAdd();
+			ComponentStatus = ComponentProcessStatus.None;
 			if (!result.IsSuccess)
 			{
 				return result;

@@ -27,6 +27,8 @@ namespace Welririx.Core.Business
 		Result LoadByKey();
 		Result LoadByID();
 		Result CheckInDatabase();
+		Result CheckRequiredIDs();
+		bool IsNullRec { get; }
 		Result CopyFrom(IComponent other);
 		Result Add();
 		Result Update();

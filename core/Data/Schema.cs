@@ -29,6 +29,17 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>
+	/// The operation a component is in.
+	/// </summary>
+	public enum ComponentProcessStatus
+	{
+		None,
+		/// <summary>Adding: the checks run before new keys are taken from their sequences.</summary>
+		Insert,
+		InsertPending = Insert
+	}
+
+	/// <summary>
 	/// Sort direction of a collection's order by.
 	/// </summary>
 	public enum OrderByDirection

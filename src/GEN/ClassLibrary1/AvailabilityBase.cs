@@ -293,7 +293,7 @@ namespace Welririx.Resources
                     _availabilityBaseData.SetNotNull("EMPID");
                 }
                 result = GetChild("Welririx.Resources.Employee", "Employee",
-                    ref iChild, true);
+                    out iChild, true);
                 if (result[0].Code == 0)
                 {
                     // Got the correct child retrieved back
@@ -306,7 +306,7 @@ namespace Welririx.Resources
                     // Set the child back to the parent
                     if (iChild != null)
                     {
-                        _availabilityBaseData.EMPID = ((IEmployeeBase)iChild).EmployeeID;
+                        ((IEmployeeBase)iChild).EmployeeID = _availabilityBaseData.EMPID;
                         this.InternalOnPropertyChanged("EMPID", _availabilityBaseData.EMPID);
                     }
                 }

@@ -175,7 +175,7 @@ namespace Welririx.Resources
 
 				r = GetChild("Welririx.Resources.Employee",
 					"EmployeeID", 
-					ref oChild, true);
+					out oChild, true);
 
 				if (r[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
@@ -313,7 +313,7 @@ namespace Welririx.Resources
 
 				r = GetChild("Welririx.Resources.Responsibility",
 					"Responsibility", 
-					ref oChild, true);
+					out oChild, true);
 
 				if (r[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{

@@ -1,7 +1,25 @@
+using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 
 namespace Welririx.Resources
 {
+	/// <summary>
+	/// Interface of EmployeeAttachmentBase.
+	/// </summary>
+	public interface IEmployeeAttachmentBase : ILinkComponent
+	{
+		IAttachment Attachment { get; set; }
+		IEmployee Employee { get; set; }
+		string IsDefault { get; set; }
+	}
+
+	/// <summary>
+	/// Interface of EmployeeAttachment.
+	/// </summary>
+	public interface IEmployeeAttachment : IEmployeeAttachmentBase
+	{
+	}
+
 	/// <summary>
 	/// Interface of EmployeeAttachmentCollectionBase.
 	/// </summary>

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using System.Data.Common;
 using Welririx.Core.Business;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 namespace Welririx.Resources

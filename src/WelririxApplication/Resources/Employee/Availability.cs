@@ -61,7 +61,7 @@ namespace Welririx.Resources
 				else
 				{
 					TimeSpan interval;
-					interval = startdate - AlternatingWeekDate;
+					interval = startdate.AddDays((double)DayOfWeek) - AlternatingWeekDate;
 					if(Math.Abs(interval.Days) % 14 < 7) 
 					{
 						return 1;

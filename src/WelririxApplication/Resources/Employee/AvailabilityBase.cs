@@ -5,7 +5,6 @@ namespace Welririx.Resources {
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Common;
 	using Welririx.Security;
-	using System.ComponentModel;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Search;
 	using Welririx.Core.Utils;

@@ -76,7 +76,7 @@ namespace Welririx.Resources
 				}
 
 				// link existing
-				result = GetChild("Welririx.Resources.Employee", "Employee", ref component, true);
+				result = GetChild("Welririx.Resources.Employee", "Employee", out component, true);
 
 				// retrive keys from links
 				if (result[0].Code == 30)
@@ -159,7 +159,7 @@ namespace Welririx.Resources
 				}
 
 				// link existing
-				result = GetChild("Welririx.Resources.JobClass", "JobClassification", ref component, true);
+				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out component, true);
 
 				// retrive keys from links
 				if (result[0].Code == 30)

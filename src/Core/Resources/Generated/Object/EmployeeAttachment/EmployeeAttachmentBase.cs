@@ -73,7 +73,7 @@ namespace Welririx.Resources
 					_employeeAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 }
 
-				result = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref theComponent, true);
+				result = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", out theComponent, true);
 
                 if (result[0].Code == 30)
                 {
@@ -146,7 +146,7 @@ namespace Welririx.Resources
 					_employeeAttachmentBaseData.SetNotNull("EMPID");
                 }
 
-				result = GetChild("Welririx.Resources.Employee", "Employee", ref theComponent, true);
+				result = GetChild("Welririx.Resources.Employee", "Employee", out theComponent, true);
 
                 if (result[0].Code == 30)
                 {

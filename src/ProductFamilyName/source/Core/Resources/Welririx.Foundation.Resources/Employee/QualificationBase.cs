@@ -207,7 +207,7 @@ namespace Welririx.Resources
 					_qualificationBaseData.EMPID = " ";
 					_qualificationBaseData.SetNotNull("EMPID");
 				}
-				retVal = GetChild("Welririx.Resources.Employee", "Employee", ref newComp, true); 
+				retVal = GetChild("Welririx.Resources.Employee", "Employee", out newComp, true); 
 				if (retVal[0].Code == 30L) 
 				{
 					((IEmployeeBase)newComp).EmployeeID = _qualificationBaseData.EMPID;
@@ -270,7 +270,7 @@ namespace Welririx.Resources
 					_qualificationBaseData.QUALTRAIN = " ";
 					_qualificationBaseData.SetNotNull("QUALTRAIN");
 				}
-				retVal = GetChild("Welririx.Resources.QualificationType", "QualificationType", ref newComp, true); 
+				retVal = GetChild("Welririx.Resources.QualificationType", "QualificationType", out newComp, true); 
 				if (retVal[0].Code == 30L) 
 				{
 					((IComponentCode)newComp).Code = _qualificationBaseData.QUALTRAIN;
@@ -388,7 +388,7 @@ namespace Welririx.Resources
 		/// This property allows programmers to have direct access to all the data held in
 		/// the component at one time.
 		/// </summary>
-		[ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.Protected)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Protected)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

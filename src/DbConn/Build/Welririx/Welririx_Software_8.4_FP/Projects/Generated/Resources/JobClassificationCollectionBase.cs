@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -113,7 +112,7 @@ namespace Welririx.Resources
 		/// <summary>
 		/// Added for internal use only - do not change.
 		/// </summary>
-		[ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.InternalOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.InternalOnly)]
 		public override IComponentData UnderlyingDataStore
 		{ get { return _jobClassificationBaseData; } }
 

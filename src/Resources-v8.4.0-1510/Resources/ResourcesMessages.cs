@@ -1,0 +1,15 @@
+using Welririx.Core;
+
+namespace Welririx.Resources
+{
+	/// <summary>
+	/// Result codes of the Resources components, as the other components write them as literals.
+	/// </summary>
+	public enum ResourcesMessages : long
+	{
+		ADD_FAILED = 2031,
+		UPDATE_FAILED = 2032,
+		DELETE_FAILED = 2033,
+		COMPONENT_ERRORINVALIDVALUE = Errors.ComponentInvalidValue
+	}
+}
