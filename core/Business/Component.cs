@@ -118,6 +118,14 @@ namespace Welririx.Core.Business
 			set { SetDataValue(KeyColumns[0].Column, value); }
 		}
 
+		/// <summary>
+		/// True when the key is that of the table's null record (' ' or 1), which unset references name.
+		/// </summary>
+		public bool IsNullRec
+		{
+			get { return Schema().HasNullRec && KeyColumns.TrueForAll(key => " ".Equals(Data.GetValue(key.Column)) || 1.Equals(Data.GetValue(key.Column))); }
+		}
+
 		public virtual string SystemLicense
 		{
 			get { return ""; }
@@ -412,6 +420,14 @@ namespace Welririx.Core.Business
 		{
 			LoadByKey();
 			return IsLoaded ? Result.Success : InvalidRecord();
+		}
+
+		/// <summary>
+		/// Succeeds when every key column is set; a component without its key is not a valid record.
+		/// </summary>
+		public Result CheckRequiredIDs()
+		{
+			return KeyIsSet() ? Result.Success : InvalidRecord();
 		}
 
 		protected virtual Result CheckAllRequired()
