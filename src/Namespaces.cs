@@ -1,7 +1,6 @@
 // Namespaces that the components import and that hold nothing they use. They are declared in
 // this compilation because a namespace without types is not visible from another assembly.
 namespace Welririx.Core.Exceptions { }
-namespace Welririx.Core.Data.Paging { }
 namespace Welririx.Core.Data.Query { }
 namespace Welririx.Core.Aggregates { }
 namespace Welririx.Core.Cache { }
