@@ -2926,7 +2926,7 @@ namespace Welririx.Resources
 						{
 							_employeeBaseData.SetDirty("COMMENTS_SEARCH");
 							_employeeBaseData.COMMENTS_SEARCH = (string)value;
-							InternalOnPropertyChanged("COMMENTS", _employeeBaseData.COMMENTS);
+							InternalOnPropertyChanged("COMMENTS_SEARCH", _employeeBaseData.COMMENTS_SEARCH);
 						}
 						// Nulls always change necessarily always are set.
 						if (IsEmptyValue(value))

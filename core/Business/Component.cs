@@ -307,13 +307,13 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Makes the component the child of the name; the parent's linking column takes the child's key.
+		/// Makes the component the child of the name; the parent's linking column takes the child's key
+		/// (set by the caller, or by the next <see cref="GetLinkedChild"/>).
 		/// </summary>
 		protected Result SetChild(string moniker, string name, IComponent child)
 		{
 			Adopt(child, name);
-			Component component = child as Component;
-			m_children[name] = new ChildEntry { Child = child, Link = component == null ? null : component.KeyString() };
+			m_children[name] = new ChildEntry { Child = child, Link = ChildLink(name) };
 			return Result.Success;
 		}
 
@@ -753,7 +753,12 @@ namespace Welririx.Core.Business
 		/// </summary>
 		public void ReadXml(XmlReader reader)
 		{
+			bool empty = reader.IsEmptyElement;
 			reader.ReadStartElement();
+			if (empty)
+			{
+				return;
+			}
 			while (reader.NodeType == XmlNodeType.Element)
 			{
 				string column = reader.LocalName;

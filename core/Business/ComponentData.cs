@@ -86,7 +86,7 @@ namespace Welririx.Core.Business
 		/// </summary>
 		public virtual int GetColumnIndex(string name)
 		{
-			return m_columns == null ? -1 : Array.IndexOf(m_columns, name.ToUpper());
+			return m_columns == null ? -1 : Array.IndexOf(m_columns, name.ToUpperInvariant());
 		}
 
 		public void SetDirty(string column)

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Xunit;
@@ -154,6 +156,15 @@ namespace Welririx.Resources.Tests
 			Assert.Equal("Shelbyville", loaded.Contact.City);
 			Assert.Equal("PARKS", loaded.Department.Code);
 			Assert.Equal("tester", loaded.GetDataValue("MODBY"));
+
+			// an identity that cannot be written stops the update of the employee
+			Execute("DELETE FROM CONTACTIDENTITY WHERE IDENTITYKEY > 1");
+			IEmployee withoutIdentity = Load("E1");
+			withoutIdentity.Contact.Identity.FirstName = "Ava";
+			withoutIdentity.Contact.City = "Ogdenville";
+			withoutIdentity.SetDataValue("DEPT", "PW");
+			Assert.False(withoutIdentity.Update().IsSuccess);
+			Assert.Equal(1L, Count("EMPLOYEE WHERE EMPID = 'E1' AND DEPT = 'PARKS'"));
 		}
 
 		[Fact]
@@ -213,6 +224,14 @@ namespace Welririx.Resources.Tests
 			histories.Load();
 			Assert.Equal(new[] { 31m }, histories.Cast<IEmployeeRateHistory>().Select(history => history.Rate));
 			Assert.Equal("raise", Execute("SELECT COMMENTS FROM EMPRATEHIST WHERE EMPLOYEE = 'E1'"));
+
+			// through XML, a history without values too
+			XmlSerializer serializer = new XmlSerializer(typeof(EmployeeRateHistory[]));
+			StringWriter xml = new StringWriter();
+			serializer.Serialize(xml, new[] { New<EmployeeRateHistory>("EmployeeRateHistory"), (EmployeeRateHistory)later });
+			EmployeeRateHistory[] read = (EmployeeRateHistory[])serializer.Deserialize(new StringReader(xml.ToString()));
+			Assert.Equal(later.EmployeeRateHistoryKey, read[1].EmployeeRateHistoryKey);
+			Assert.Equal("raise", read[1].Comments);
 		}
 
 		[Fact]

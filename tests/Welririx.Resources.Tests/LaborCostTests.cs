@@ -193,6 +193,11 @@ namespace Welririx.Resources.Tests
 			result = IsLeave(kind) ? part.UpdateEmployeeLeaveLaborUsage() : part.UpdateEmployeeOtherLaborUsage();
 			Assert.True(result.IsSuccess, result.ToString());
 			Assert.Equal(1L, Count("EMPSCHEDULE WHERE SCHEDSTARTDTTM = '2026-12-07 09:00:00' AND SCHEDCOMPDTTM = '2026-12-07 13:00:00'"));
+
+			// a schedule that cannot be updated fails the update, whichever schedule comes last
+			Execute("INSERT INTO EMPSCHEDULE (SCHEDKEY, EMPID, LEAVEKEY, OTHERKEY) VALUES (0, 'E1', " + (IsLeave(kind) ? part.PrimaryKey + ", 999)" : "999, " + part.PrimaryKey + ")"));
+			result = IsLeave(kind) ? part.UpdateEmployeeLeaveLaborUsage() : part.UpdateEmployeeOtherLaborUsage();
+			Assert.False(result.IsSuccess);
 		}
 
 		[Theory]

@@ -586,7 +586,7 @@ namespace Welririx.Resources
 			result = base.CheckAllRequired();
 			if (Employee != null)
 				nestedRequiredResult = Employee.CheckRequiredIDs();
-				if (Employee.IsNullRec || IsNull("EMPID") || !nestedRequiredResult.IsSuccess)
+				if (Employee == null || Employee.IsNullRec || IsNull("EMPID") || !nestedRequiredResult.IsSuccess)
 				{
 					result = result.Add(nestedRequiredResult);
 					result = result.Add(new Result(2487000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Employee", "Availability")));

@@ -179,7 +179,7 @@ namespace Welririx.Resources
                         this.BenefitRate = this.JobClassification.BenefitRate;
                     }
                 }
-                else if (this.IsDirty("JOBCLASS") && String.IsNullOrEmpty( this.Employee.EmployeeID.Trim() ))
+                else if (this.IsDirty("JOBCLASS") && String.IsNullOrWhiteSpace( this.Employee.EmployeeID ))
                 {
                     if( this.JobClassification.Code.Trim() != "" )
                     {
@@ -189,7 +189,7 @@ namespace Welririx.Resources
                 }
             }
 
-            this.TotalCost = (decimal)((((double)this.Rate + (double)this.HourlyAdjustment) * (double)this.LeaveHours * (double)this.RateMultiplier) + (double)this.RateAdditive + ((double)this.BenefitRate * (double)this.BenefitMultiplier * (double)this.LeaveHours));
+            this.TotalCost = ((this.Rate + this.HourlyAdjustment) * (decimal)this.LeaveHours * this.RateMultiplier) + this.RateAdditive + (this.BenefitRate * this.BenefitMultiplier * (decimal)this.LeaveHours);
             return result;
         }
 
@@ -586,7 +586,7 @@ namespace Welririx.Resources
                         {
                             pObjEmployeeSchedule.ScheduledStartDateTime = this.LeaveDateTime;
                             pObjEmployeeSchedule.ScheduledCompletionDateTime = this.LeaveDateTimeEnd;
-                            result = pObjEmployeeSchedule.UpdateEmployeeSchedule();
+                            result += pObjEmployeeSchedule.UpdateEmployeeSchedule();
                         }
                     }
                 }

@@ -415,7 +415,7 @@ namespace Welririx.Resources
 			{
 				rf = EmployeeID.CheckRequiredIDs();
 			}
-			if ( EmployeeID.IsNullRec || IsNull("EMPID") || !rf.IsSuccess )
+			if ( null == EmployeeID || EmployeeID.IsNullRec || IsNull("EMPID") || !rf.IsSuccess )
 			{
 				r = r.Add(rf);
 				r = r.Add(new Result(2990000L,
@@ -432,7 +432,7 @@ namespace Welririx.Resources
 			{
 				rf = Responsibility.CheckRequiredIDs();
 			}
-			if ( Responsibility.IsNullRec || IsNull("RESP") || !rf.IsSuccess )
+			if ( null == Responsibility || Responsibility.IsNullRec || IsNull("RESP") || !rf.IsSuccess )
 			{
 				r = r.Add(rf);
 				r = r.Add(new Result(2990003L,

@@ -444,7 +444,7 @@ namespace Welririx.Resources
 			// Check if there is something to be updated on Employee Contact
 			if (Contact.IsDirty())
 			{
-				res = Contact.updateContactInfo();
+				res += Contact.updateContactInfo();
 			}
 			if (res.IsSuccess)
 			{

@@ -256,7 +256,7 @@ namespace Welririx.Resources
 			}
 	
 			// Check required for links
-			if (this.Employee.IsNullRec || this.IsNull("EMPID") || (!result.IsSuccess))
+			if (this.Employee == null || this.Employee.IsNullRec || this.IsNull("EMPID") || (!result.IsSuccess))
 			{
 				totalResults = totalResults.Add(result);
 				totalResults = totalResults.Add(new Result(1055000, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string [] {"Employee", "JobClassification"})));
@@ -269,7 +269,7 @@ namespace Welririx.Resources
 			}
 	
 			// Check required for links
-			if (this.JobClassification.IsNullRec || this.IsNull("JOBCLASS") || (!result.IsSuccess))
+			if (this.JobClassification == null || this.JobClassification.IsNullRec || this.IsNull("JOBCLASS") || (!result.IsSuccess))
 			{
 				totalResults = totalResults.Add(result);
 				totalResults = totalResults.Add(new Result(1055002, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string [] {"JobClassification", "JobClassification"})));

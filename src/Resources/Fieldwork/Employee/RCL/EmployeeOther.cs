@@ -199,7 +199,7 @@ namespace Welririx.Resources
 				}
 				else if (this.IsDirty("JOBCLASS"))
 				{
-					if( string.IsNullOrEmpty( this.Employee.EmployeeID.Trim() ) )
+					if( string.IsNullOrWhiteSpace( this.Employee.EmployeeID ) )
 					{
 						// Get job class rates
 						if ( this.JobClassification.Code.Trim() != "" )
@@ -211,8 +211,8 @@ namespace Welririx.Resources
 				}
 			}
 
-			this.TotalCost = (decimal)(((double)this.Rate + (double)this.HourlyAdjustment) * (double)this.WorkHours * (double)this.RateMultiplier
-				+ (double)this.RateAdditive + ((double)this.BenefitRate * (double)this.BenefitMultiplier * (double)this.WorkHours));
+			this.TotalCost = (this.Rate + this.HourlyAdjustment) * (decimal)this.WorkHours * this.RateMultiplier
+				+ this.RateAdditive + (this.BenefitRate * this.BenefitMultiplier * (decimal)this.WorkHours);
 			
 			return result;
 		}
@@ -668,7 +668,7 @@ namespace Welririx.Resources
 						{	
 							pIEmployeeSchedule.ScheduledStartDateTime = this.ChargeDateTime;
 							pIEmployeeSchedule.ScheduledCompletionDateTime = this.ChargeDateTimeEnd;
-							result = pIEmployeeSchedule.UpdateEmployeeSchedule();
+							result += pIEmployeeSchedule.UpdateEmployeeSchedule();
 						}
 					}
 				}

@@ -278,7 +278,7 @@ namespace Welririx.Resources
  			if (Attachment != null)
 				objResult = Attachment.CheckRequiredIDs();
 
-            if (Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !objResult.IsSuccess)
+            if (Attachment == null || Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !objResult.IsSuccess)
             {	// nonexisting or null child attached to this 
 				// is automatically caught above as well
                 result = result.Add(objResult);
@@ -288,7 +288,7 @@ namespace Welririx.Resources
  			if (Employee != null)
 				objResult = Employee.CheckRequiredIDs();
 
-            if (Employee.IsNullRec || IsNull("EMPID") || !objResult.IsSuccess)
+            if (Employee == null || Employee.IsNullRec || IsNull("EMPID") || !objResult.IsSuccess)
             {	// nonexisting or null child attached to this 
 				// is automatically caught above as well
                 result = result.Add(objResult);

@@ -427,7 +427,7 @@ namespace Welririx.Resources
 
 
 			// Check if Employee is not null component and the EMPID field is not set.
-			if ((((IComponent)this.Employee).IsNullRec) || (this.IsNull("EMPID")) || (localResult.IsSuccess == false))
+			if ((this.Employee == null) || (((IComponent)this.Employee).IsNullRec) || (this.IsNull("EMPID")) || (localResult.IsSuccess == false))
 			{
                 returnResult = returnResult.Add(localResult);
 				returnResult = returnResult.Add(new Result(2916000L, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorRequired", new string[] { "Employee", "Qualification" })));
@@ -443,7 +443,7 @@ namespace Welririx.Resources
 
 
 			// Check if QualificationType is not null component and the QUALTRAIN field is not set.
-			if ((((IComponent)this.QualificationType).IsNullRec) || (this.IsNull("QUALTRAIN")) || (localResult.IsSuccess == false))
+			if ((this.QualificationType == null) || (((IComponent)this.QualificationType).IsNullRec) || (this.IsNull("QUALTRAIN")) || (localResult.IsSuccess == false))
 			{
                 returnResult = returnResult.Add(localResult);
 				returnResult = returnResult.Add(new Result(2916002L, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorRequired", new string[] { "QualificationType", "Qualification" })));
@@ -1037,7 +1037,7 @@ namespace Welririx.Resources
 						{
 							_qualificationBaseData.SetDirty("COMMENTS_SEARCH");
 							_qualificationBaseData.COMMENTS_SEARCH = (string)value;
-							this.InternalOnPropertyChanged("COMMENTS", _qualificationBaseData.COMMENTS);
+							this.InternalOnPropertyChanged("COMMENTS_SEARCH", _qualificationBaseData.COMMENTS_SEARCH);
 						}
 						if (IsEmptyValue(value))
 						{
