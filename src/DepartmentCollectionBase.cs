@@ -103,7 +103,7 @@ namespace Welririx.Resources
                     IsLoaded = false;
                     bChangesMade = true;
                 }
-				if(Welririx.Core.Business.Component.IsEmptyValue((object) value)) 
+				if(Welririx.Core.Business.Component.IsEmptyValue(value)) 
                 {
 					_departmentBaseData.SetNull("CODE");
                     _departmentBaseData.CODE = NullDefault.StringDefault;

@@ -2059,195 +2059,195 @@ namespace Welririx.Resources
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.ADDBY;
+					returnValue = _employeeBaseData.ADDBY;
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.ADDDTTM;
+					returnValue = _employeeBaseData.ADDDTTM;
 					break;
 				case "BNFTRATE":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.BNFTRATE;
+					returnValue = _employeeBaseData.BNFTRATE;
 					break;
 				case "BUDGETKEY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.BUDGETKEY;
+					returnValue = _employeeBaseData.BUDGETKEY;
 					break;
 				case "COMMENTS":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.COMMENTS;
+					returnValue = _employeeBaseData.COMMENTS;
 					break;
 				case "COMMENTS_SEARCH":
-					returnValue = (object)_employeeBaseData.COMMENTS_SEARCH;
+					returnValue = _employeeBaseData.COMMENTS_SEARCH;
 					break;
 				case "CONTACTKEY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.CONTACTKEY;
+					returnValue = _employeeBaseData.CONTACTKEY;
 					break;
 				case "CREWLDR":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.CREWLDR;
+					returnValue = _employeeBaseData.CREWLDR;
 					break;
 				case "DEPT":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.DEPT;
+					returnValue = _employeeBaseData.DEPT;
 					break;
 				case "EMERGINFO":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGINFO;
+					returnValue = _employeeBaseData.EMERGINFO;
 					break;
 				case "EMERGNAME1":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGNAME1;
+					returnValue = _employeeBaseData.EMERGNAME1;
 					break;
 				case "EMERGNAME2":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGNAME2;
+					returnValue = _employeeBaseData.EMERGNAME2;
 					break;
 				case "EMERGNAME3":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGNAME3;
+					returnValue = _employeeBaseData.EMERGNAME3;
 					break;
 				case "EMERGPHN1":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGPHN1;
+					returnValue = _employeeBaseData.EMERGPHN1;
 					break;
 				case "EMERGPHN2":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGPHN2;
+					returnValue = _employeeBaseData.EMERGPHN2;
 					break;
 				case "EMERGPHN3":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGPHN3;
+					returnValue = _employeeBaseData.EMERGPHN3;
 					break;
 				case "EMERGREL1":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGREL1;
+					returnValue = _employeeBaseData.EMERGREL1;
 					break;
 				case "EMERGREL2":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGREL2;
+					returnValue = _employeeBaseData.EMERGREL2;
 					break;
 				case "EMERGREL3":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EMERGREL3;
+					returnValue = _employeeBaseData.EMERGREL3;
 					break;
 				case "EMPID":
-					returnValue = (object)_employeeBaseData.EMPID;
+					returnValue = _employeeBaseData.EMPID;
 					break;
 				case "EXPDATE":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.EXPDATE;
+					returnValue = _employeeBaseData.EXPDATE;
 					break;
 				case "HIREDATE":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.HIREDATE;
+					returnValue = _employeeBaseData.HIREDATE;
 					break;
 				case "INSPFLAG":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.INSPFLAG;
+					returnValue = _employeeBaseData.INSPFLAG;
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.MODBY;
+					returnValue = _employeeBaseData.MODBY;
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.MODDTTM;
+					returnValue = _employeeBaseData.MODDTTM;
 					break;
 				case "RATE":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.RATE;
+					returnValue = _employeeBaseData.RATE;
 					break;
 				case "SECT":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.SECT;
+					returnValue = _employeeBaseData.SECT;
 					break;
 				case "SUPR":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.SUPR;
+					returnValue = _employeeBaseData.SUPR;
 					break;
 				case "SUPRFLAG":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					returnValue = (object)_employeeBaseData.SUPRFLAG;
+					returnValue = _employeeBaseData.SUPRFLAG;
 					break;
 				default:
 					returnValue = base.GetDataValue(name);

@@ -130,7 +130,7 @@ namespace Welririx.Resources
 					_employeeBaseData.SetDirty("BUDGETKEY");
                     bRefreshNotify = true;
                 }
-				if(Welririx.Core.Business.Component.IsEmptyValue((object) value)) 
+				if(Welririx.Core.Business.Component.IsEmptyValue(value)) 
                 {
 					_employeeBaseData.SetNull("BUDGETKEY");
                     _employeeBaseData.BUDGETKEY = NullDefault.IntDefault;
@@ -178,7 +178,7 @@ namespace Welririx.Resources
 					_employeeBaseData.SetDirty("DEPT");
                     bRefreshNotify = true;
                 }
-				if(Welririx.Core.Business.Component.IsEmptyValue((object) value)) 
+				if(Welririx.Core.Business.Component.IsEmptyValue(value)) 
                 {
 					_employeeBaseData.SetNull("DEPT");
                     _employeeBaseData.DEPT = NullDefault.StringDefault;
@@ -222,7 +222,7 @@ namespace Welririx.Resources
                     IsLoaded = false;
                     bChangesMade = true;
                 }
-				if(Welririx.Core.Business.Component.IsEmptyValue((object) value)) 
+				if(Welririx.Core.Business.Component.IsEmptyValue(value)) 
                 {
 					_employeeBaseData.SetNull("EMPID");
                     _employeeBaseData.EMPID = NullDefault.StringDefault;
@@ -274,7 +274,7 @@ namespace Welririx.Resources
 					_employeeBaseData.SetDirty("SECT");
                     bRefreshNotify = true;
                 }
-				if(Welririx.Core.Business.Component.IsEmptyValue((object) value)) 
+				if(Welririx.Core.Business.Component.IsEmptyValue(value)) 
                 {
 					_employeeBaseData.SetNull("SECT");
                     _employeeBaseData.SECT = NullDefault.StringDefault;
@@ -322,7 +322,7 @@ namespace Welririx.Resources
 					_employeeBaseData.SetDirty("SUPR");
                     bRefreshNotify = true;
                 }
-				if(Welririx.Core.Business.Component.IsEmptyValue((object) value)) 
+				if(Welririx.Core.Business.Component.IsEmptyValue(value)) 
                 {
 					_employeeBaseData.SetNull("SUPR");
                     _employeeBaseData.SUPR = NullDefault.StringDefault;

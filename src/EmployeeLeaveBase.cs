@@ -1395,7 +1395,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_ADDBY.CommonID = "AddedBy";
             ss_EMPLEAVE_ADDBY.DataType = "V";
             ss_EMPLEAVE_ADDBY.ParentObject = oTable;
-            ss_EMPLEAVE_ADDBY.Length = (short)30;
+            ss_EMPLEAVE_ADDBY.Length = 30;
             ss_EMPLEAVE_ADDBY.UseSearchOrder = 0;
             ss_EMPLEAVE_ADDBY.ShowSearchOrder = 0;
             ss_EMPLEAVE_ADDBY.DefaultValue = "";
@@ -1443,7 +1443,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_COMMENTS.CommonID = "Comments";
             ss_EMPLEAVE_COMMENTS.DataType = "V";
             ss_EMPLEAVE_COMMENTS.ParentObject = oTable;
-            ss_EMPLEAVE_COMMENTS.Length = (short)300;
+            ss_EMPLEAVE_COMMENTS.Length = 300;
             ss_EMPLEAVE_COMMENTS.UseSearchOrder = 0;
             ss_EMPLEAVE_COMMENTS.ShowSearchOrder = 0;
             ss_EMPLEAVE_COMMENTS.DefaultValue = "";
@@ -1485,7 +1485,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_EMPID.CommonID = "Employee";
             ss_EMPLEAVE_EMPID.DataType = "V";
             ss_EMPLEAVE_EMPID.ParentObject = oTable;
-            ss_EMPLEAVE_EMPID.Length = (short)12;
+            ss_EMPLEAVE_EMPID.Length = 12;
             ss_EMPLEAVE_EMPID.UseSearchOrder = 0;
             ss_EMPLEAVE_EMPID.ShowSearchOrder = 0;
             ss_EMPLEAVE_EMPID.DefaultValue = " ";
@@ -1512,7 +1512,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_JOBCLASS.CommonID = "JobClassification";
             ss_EMPLEAVE_JOBCLASS.DataType = "V";
             ss_EMPLEAVE_JOBCLASS.ParentObject = oTable;
-            ss_EMPLEAVE_JOBCLASS.Length = (short)10;
+            ss_EMPLEAVE_JOBCLASS.Length = 10;
             ss_EMPLEAVE_JOBCLASS.UseSearchOrder = 0;
             ss_EMPLEAVE_JOBCLASS.ShowSearchOrder = 0;
             ss_EMPLEAVE_JOBCLASS.DefaultValue = " ";
@@ -1527,7 +1527,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_LABOR.CommonID = "LaborType";
             ss_EMPLEAVE_LABOR.DataType = "V";
             ss_EMPLEAVE_LABOR.ParentObject = oTable;
-            ss_EMPLEAVE_LABOR.Length = (short)10;
+            ss_EMPLEAVE_LABOR.Length = 10;
             ss_EMPLEAVE_LABOR.UseSearchOrder = 0;
             ss_EMPLEAVE_LABOR.ShowSearchOrder = 0;
             ss_EMPLEAVE_LABOR.DefaultValue = " ";
@@ -1542,7 +1542,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_MODBY.CommonID = "LastModifiedBy";
             ss_EMPLEAVE_MODBY.DataType = "V";
             ss_EMPLEAVE_MODBY.ParentObject = oTable;
-            ss_EMPLEAVE_MODBY.Length = (short)30;
+            ss_EMPLEAVE_MODBY.Length = 30;
             ss_EMPLEAVE_MODBY.UseSearchOrder = 0;
             ss_EMPLEAVE_MODBY.ShowSearchOrder = 0;
             ss_EMPLEAVE_MODBY.DefaultValue = "";
@@ -1602,7 +1602,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_LEAVETYPE.CommonID = "LeaveType";
             ss_EMPLEAVE_LEAVETYPE.DataType = "V";
             ss_EMPLEAVE_LEAVETYPE.ParentObject = oTable;
-            ss_EMPLEAVE_LEAVETYPE.Length = (short)10;
+            ss_EMPLEAVE_LEAVETYPE.Length = 10;
             ss_EMPLEAVE_LEAVETYPE.UseSearchOrder = 0;
             ss_EMPLEAVE_LEAVETYPE.ShowSearchOrder = 0;
             ss_EMPLEAVE_LEAVETYPE.DefaultValue = " ";
@@ -1653,7 +1653,7 @@ namespace Welririx.Resources
             ss_EMPLEAVE_SRC.CommonID = "Source";
             ss_EMPLEAVE_SRC.DataType = "V";
             ss_EMPLEAVE_SRC.ParentObject = oTable;
-            ss_EMPLEAVE_SRC.Length = (short)1;
+            ss_EMPLEAVE_SRC.Length = 1;
             ss_EMPLEAVE_SRC.UseSearchOrder = 0;
             ss_EMPLEAVE_SRC.ShowSearchOrder = 0;
             ss_EMPLEAVE_SRC.DefaultValue = "";

@@ -360,11 +360,11 @@ namespace Welririx.Resources
 				IComponent oComponent = null;
 				if (_employeeOtherBaseData.BGTNO == NullDefault.IntDefault)
 				{
-					_employeeOtherBaseData.BGTNO = (int)1;
+					_employeeOtherBaseData.BGTNO = 1;
           			_employeeOtherBaseData.SetNotNull("BGTNO");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", out oComponent, true);
-				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IBudgetNumberBase)oComponent).BudgetNumberKey = _employeeOtherBaseData.BGTNO;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -388,7 +388,7 @@ namespace Welririx.Resources
                 if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber");
-					_employeeOtherBaseData.BGTNO = (int)1;
+					_employeeOtherBaseData.BGTNO = 1;
 				}
 				else
 				{
@@ -415,7 +415,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("EMPID");
 				}
 				result = GetChild("Welririx.Resources.Employee", "Employee", out oComponent, true);
-				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IEmployeeBase)oComponent).EmployeeID = _employeeOtherBaseData.EMPID;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -498,7 +498,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("JOBCLASS");
 				}
 				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out oComponent, true);
-				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.JOBCLASS;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -549,7 +549,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("LABOR");
 				}
 				result = GetChild("Welririx.Resources.LaborType", "LaborType", out oComponent, true);
-				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.LABOR;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -599,7 +599,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("PAYTYPE");
 				}
 				result = GetChild("Welririx.Resources.PayType", "PayType", out oComponent, true);
-				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.PAYTYPE;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -774,11 +774,11 @@ namespace Welririx.Resources
 				IComponent oComponent = null;
 				if (_employeeOtherBaseData.SRCBGTNO == NullDefault.IntDefault)
 				{
-					_employeeOtherBaseData.SRCBGTNO = (int)1;
+					_employeeOtherBaseData.SRCBGTNO = 1;
           			_employeeOtherBaseData.SetNotNull("SRCBGTNO");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", out oComponent, true);
-				if ( result[0].Code == (long)30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IBudgetNumberBase)oComponent).BudgetNumberKey = _employeeOtherBaseData.SRCBGTNO;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -802,7 +802,7 @@ namespace Welririx.Resources
                 if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber");
-					_employeeOtherBaseData.SRCBGTNO = (int)1;
+					_employeeOtherBaseData.SRCBGTNO = 1;
 				}
 				else
 				{
@@ -947,7 +947,7 @@ namespace Welririx.Resources
 			// check to see if CostKey is null. Key columns cannot be null.
 			if ( this.IsNull( "COSTKEY" ) && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.PROCESS_STATUS_ADD )
 			{
-				result = result.Add( new Result( (long)6671001, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "CostKey", "EmployeeOther" } ) ) );
+				result = result.Add( new Result( 6671001, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "CostKey", "EmployeeOther" } ) ) );
 			}
 
 			return result;
@@ -967,14 +967,14 @@ namespace Welririx.Resources
 				childResult = ((IComponent)this.DestBudgetNumber).CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
-					result = result.Add( new Result( (long)6671000, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "DestBudgetNumber" })));
+					result = result.Add( new Result( 6671000, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "DestBudgetNumber" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "BGTNO" ) 
                           && !(((IComponent)this.DestBudgetNumber).IsEffective)
                           &&((IReadOnlyComponent) this.DestBudgetNumber).IsLoaded )
                 {
-					result = result.Add( new Result( (long) 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "DestBudgetNumber" })));
+					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "DestBudgetNumber" })));
                 }
 				else
 				{
@@ -996,14 +996,14 @@ namespace Welririx.Resources
 				childResult = ((IComponent)this.Employee).CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
-					result = result.Add( new Result( (long)6671002, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Employee" })));
+					result = result.Add( new Result( 6671002, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Employee" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "EMPID" ) 
                           && !(((IComponent)this.Employee).IsEffective)
                           &&((IReadOnlyComponent) this.Employee).IsLoaded )
                 {
-					result = result.Add( new Result( (long) 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Employee" })));
+					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Employee" })));
                 }
 				else
 				{
@@ -1025,14 +1025,14 @@ namespace Welririx.Resources
 				childResult = ((IComponent)this.JobClassification).CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
-					result = result.Add( new Result( (long)6671003, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "JobClassification" })));
+					result = result.Add( new Result( 6671003, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "JobClassification" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "JOBCLASS" ) 
                           && !(((IComponent)this.JobClassification).IsEffective)
                           &&((IReadOnlyComponent) this.JobClassification).IsLoaded )
                 {
-					result = result.Add( new Result( (long) 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "JobClassification" })));
+					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "JobClassification" })));
                 }
 				else
 				{
@@ -1054,14 +1054,14 @@ namespace Welririx.Resources
 				childResult = ((IComponent)this.LaborType).CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
-					result = result.Add( new Result( (long)6671004, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "LaborType" })));
+					result = result.Add( new Result( 6671004, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "LaborType" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "LABOR" ) 
                           && !(((IComponent)this.LaborType).IsEffective)
                           &&((IReadOnlyComponent) this.LaborType).IsLoaded )
                 {
-					result = result.Add( new Result( (long) 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "LaborType" })));
+					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "LaborType" })));
                 }
 				else
 				{
@@ -1083,14 +1083,14 @@ namespace Welririx.Resources
 				childResult = ((IComponent)this.PayType).CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
-					result = result.Add( new Result( (long)6671005, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "PayType" })));
+					result = result.Add( new Result( 6671005, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "PayType" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "PAYTYPE" ) 
                           && !(((IComponent)this.PayType).IsEffective)
                           &&((IReadOnlyComponent) this.PayType).IsLoaded )
                 {
-					result = result.Add( new Result( (long) 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "PayType" })));
+					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "PayType" })));
                 }
 				else
 				{
@@ -1112,14 +1112,14 @@ namespace Welririx.Resources
 				childResult = ((IComponent)this.SourceBudgetNumber).CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
-					result = result.Add( new Result( (long)6671006, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "SourceBudgetNumber" })));
+					result = result.Add( new Result( 6671006, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "SourceBudgetNumber" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "SRCBGTNO" ) 
                           && !(((IComponent)this.SourceBudgetNumber).IsEffective)
                           &&((IReadOnlyComponent) this.SourceBudgetNumber).IsLoaded )
                 {
-					result = result.Add( new Result( (long) 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SourceBudgetNumber" })));
+					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SourceBudgetNumber" })));
                 }
 				else
 				{

@@ -651,9 +651,9 @@ namespace Welririx.Resources
 					    col.CommonID = "AddedBy";
 					    col.DataType = "V";
     					col.ParentObject = oTable;    
-					    col.Length = (short)30;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 30;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
 					    col.HasCheckConstraint = false;
 
@@ -664,9 +664,9 @@ namespace Welririx.Resources
 					    col.CommonID = "AddedDateTime";
 					    col.DataType = "T";
     					col.ParentObject = oTable;    
-					    col.Length = (short)0;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 0;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = "GETDATE()";
 					    col.HasCheckConstraint = false;
 
@@ -677,9 +677,9 @@ namespace Welririx.Resources
 					    col.CommonID = "EmployeeID";
 					    col.DataType = "V";
     					col.ParentObject = oTable;    
-					    col.Length = (short)12;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 12;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = " ";
 					    col.HasCheckConstraint = false;
 						col.FKey = "Resources.EMPLOYEE";
@@ -693,9 +693,9 @@ namespace Welririx.Resources
 					    col.CommonID = "EmpResponsibility";
 					    col.DataType = "I";
     					col.ParentObject = oTable;    
-					    col.Length = (short)0;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 0;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
 					    col.HasCheckConstraint = false;
 						col.Key = "PRIMARY";
@@ -709,9 +709,9 @@ namespace Welririx.Resources
 					    col.CommonID = "LastModifiedBy";
 					    col.DataType = "V";
     					col.ParentObject = oTable;    
-					    col.Length = (short)30;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 30;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
 					    col.HasCheckConstraint = false;
 
@@ -722,9 +722,9 @@ namespace Welririx.Resources
 					    col.CommonID = "LastModifiedDateTime";
 					    col.DataType = "T";
     					col.ParentObject = oTable;    
-					    col.Length = (short)0;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 0;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = "";
 					    col.HasCheckConstraint = false;
 
@@ -735,9 +735,9 @@ namespace Welririx.Resources
 					    col.CommonID = "Responsibility";
 					    col.DataType = "V";
     					col.ParentObject = oTable;    
-					    col.Length = (short)10;
-					    col.UseSearchOrder = (short)0;
-						col.ShowSearchOrder = (short)0;
+					    col.Length = 10;
+					    col.UseSearchOrder = 0;
+						col.ShowSearchOrder = 0;
 						col.DefaultValue = " ";
 					    col.HasCheckConstraint = false;
 						col.FKey = "Resources.EMPRESPTYPE";
