@@ -138,7 +138,7 @@ namespace Welririx.Resources
                 catch (Exception e)
                 {
                     result += base.RollBackTransaction("A_1031_2487");
-                    result += new Result(2031, ResultSeverity.Severe, e);
+                    result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Severe, e);
                 }
             }
 
@@ -167,7 +167,7 @@ namespace Welririx.Resources
                 catch (Exception e)
                 {
                     result += base.RollBackTransaction("U_1031_2487");
-                    result += new Result(2032, ResultSeverity.Severe, e);
+                    result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Severe, e);
                 }
             }
 
@@ -196,7 +196,7 @@ namespace Welririx.Resources
                 catch (Exception e)
                 {
                     result += base.RollBackTransaction("D_1031_2487");
-                    result += new Result(2033, ResultSeverity.Severe, e);
+                    result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Severe, e);
                 }
             }
 

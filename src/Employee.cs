@@ -419,7 +419,7 @@ namespace Welririx.Resources
 					{
 						// RollBack code
 						res += RollBackTransaction("A_" + "1031_1056");
-						res += new Result(2031, ResultSeverity.Error, e);
+						res += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
 					}
 				}
 			}
@@ -470,7 +470,7 @@ namespace Welririx.Resources
 					{
 						// RollBack code
 						res += RollBackTransaction("U_" + "1031_1056");
-						res += new Result(2032, ResultSeverity.Error, e);
+						res += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, e);
 					}
 				}
 			}
@@ -509,7 +509,7 @@ namespace Welririx.Resources
 				{
 					// RollBack code
 					res += RollBackTransaction("D_" + "1031_1056");
-					res += new Result(2033, ResultSeverity.Error, e);
+					res += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
 				}
 			}
 

@@ -75,7 +75,7 @@ namespace Welririx.Resources
 
 				result = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", out theComponent, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
                 {
 					((IAttachmentBase)(IAttachment)theComponent).AttachmentKey = _employeeAttachmentBaseData.ATTCHMTKEY;
                 }
@@ -148,7 +148,7 @@ namespace Welririx.Resources
 
 				result = GetChild("Welririx.Resources.Employee", "Employee", out theComponent, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
                 {
 					((IEmployeeBase)(IEmployee)theComponent).EmployeeID = _employeeAttachmentBaseData.EMPID;
                 }
@@ -320,7 +320,7 @@ namespace Welririx.Resources
                 }
                 else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
                 {
-                    result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
+                    result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
                 }
                 else
                 {
@@ -339,7 +339,7 @@ namespace Welririx.Resources
                 }
                 else if (IsDirty("EMPID") && !Employee.IsEffective && ((IReadOnlyComponent)Employee).IsLoaded)
                 {
-                    result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
+                    result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
                 }
                 else
                 {
@@ -637,7 +637,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
@@ -666,7 +666,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
@@ -696,7 +696,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
@@ -725,7 +725,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
@@ -755,7 +755,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
@@ -784,7 +784,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
@@ -813,7 +813,7 @@ namespace Welririx.Resources
                     else
                     {
                         result = new Result(
-                            28011,
+                            (long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,
                             ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }

@@ -536,7 +536,7 @@ namespace Welririx.Resources
 			{ 
 				IComponent child;
 				Result result = GetChild("Welririx.Resources.EmployeeAttachmentCollection", "Attachments", out child);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IEmployeeAttachmentCollectionBase)child).Employee = _employeeBaseData.EMPID;
 				}
@@ -557,7 +557,7 @@ namespace Welririx.Resources
 			{ 
 				IComponent child;
 				Result result = GetChild("Welririx.Resources.AvailabilityCollection", "Availabilities", out child);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IAvailabilityCollectionBase)child).Employee = _employeeBaseData.EMPID;
 				}
@@ -635,7 +635,7 @@ namespace Welririx.Resources
 					((ComponentData)_employeeBaseData).SetNotNull("BUDGETKEY");
 				}
 				cloneable = GetChild("Welririx.Resources.BudgetNumber", "Budget", out cloned);
-				if (cloneable.Code == 30)
+				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IBudgetNumberBase)cloned).BudgetNumberKey = _employeeBaseData.BUDGETKEY;
 				}
@@ -749,7 +749,7 @@ namespace Welririx.Resources
 					((ComponentData)_employeeBaseData).SetNotNull("CONTACTKEY");
 				}
 				cloneable = GetChild("Welririx.Resources.Contact", "Contact", out cloned);
-				if (cloneable.Code == 30)
+				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IContactBase)cloned).ContactKey = _employeeBaseData.CONTACTKEY;
 				}
@@ -816,7 +816,7 @@ namespace Welririx.Resources
 					((ComponentData)_employeeBaseData).SetNotNull("DEPT");
 				}
 				cloneable = GetChild("Welririx.Resources.Department", "Department", out cloned);
-				if (cloneable.Code == 30)
+				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IDepartment)cloned).Code = _employeeBaseData.DEPT;
 				}
@@ -1390,7 +1390,7 @@ namespace Welririx.Resources
 			{ 
 				IComponent child;
 				Result result = GetChild("Welririx.Resources.EmployeeRateHistoryCollection", "EmployeeRateHistories", out child);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IEmployeeRateHistoryCollectionBase)child).Employee = _employeeBaseData.EMPID;
 				}
@@ -1690,7 +1690,7 @@ namespace Welririx.Resources
 			{ 
 				IComponent child;
 				Result result = GetChild("Welririx.Resources.JobClassificationCollection", "JobClassifications", out child);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IJobClassificationCollectionBase)child).Employee = _employeeBaseData.EMPID;
 				}
@@ -1711,7 +1711,7 @@ namespace Welririx.Resources
 			{ 
 				IComponent child;
 				Result result = GetChild("Welririx.Resources.QualificationCollection", "Qualifications", out child);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IQualificationCollectionBase)child).Employee = _employeeBaseData.EMPID;
 				}
@@ -1732,7 +1732,7 @@ namespace Welririx.Resources
 			{ 
 				IComponent child;
 				Result result = GetChild("Welririx.Resources.EmployeeResponsibilityCollection", "Responsibilities", out child);
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IEmployeeResponsibilityCollectionBase)child).EmployeeID = _employeeBaseData.EMPID;
 				}
@@ -1763,7 +1763,7 @@ namespace Welririx.Resources
 					((ComponentData)_employeeBaseData).SetNotNull("SECT");
 				}
 				cloneable = GetChild("Welririx.Resources.Section", "Section", out cloned);
-				if (cloneable.Code == 30)
+				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((ISection)cloned).Code = _employeeBaseData.SECT;
 				}
@@ -1830,7 +1830,7 @@ namespace Welririx.Resources
 					((ComponentData)_employeeBaseData).SetNotNull("SUPR");
 				}
 				cloneable = GetChild("Welririx.Resources.Employee", "Supervisor", out cloned);
-				if (cloneable.Code == 30)
+				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IEmployeeBase)cloned).EmployeeID = _employeeBaseData.SUPR;
 				}
@@ -1957,7 +1957,7 @@ namespace Welririx.Resources
 				} 
 				else if (IsDirty("BUDGETKEY") == true && Budget.IsEffective == false && Budget.IsLoaded == true)
 				{ 
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Budget"}))); 
+					result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Budget"}))); 
 				} 
 				else 
 				{ 
@@ -1974,7 +1974,7 @@ namespace Welririx.Resources
 				} 
 				else if (IsDirty("CONTACTKEY") == true && Contact.IsEffective == false && Contact.IsLoaded == true)
 				{ 
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Contact"}))); 
+					result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Contact"}))); 
 				} 
 				else 
 				{ 
@@ -1991,7 +1991,7 @@ namespace Welririx.Resources
 				} 
 				else if (IsDirty("DEPT") == true && Department.IsEffective == false && Department.IsLoaded == true)
 				{ 
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Department"}))); 
+					result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Department"}))); 
 				} 
 				else 
 				{ 
@@ -2008,7 +2008,7 @@ namespace Welririx.Resources
 				} 
 				else if (IsDirty("SECT") == true && Section.IsEffective == false && Section.IsLoaded == true)
 				{ 
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Section"}))); 
+					result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Section"}))); 
 				} 
 				else 
 				{ 
@@ -2025,7 +2025,7 @@ namespace Welririx.Resources
 				} 
 				else if (IsDirty("SUPR") == true && Supervisor.IsEffective == false && Supervisor.IsLoaded == true)
 				{ 
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Supervisor"}))); 
+					result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Supervisor"}))); 
 				} 
 				else 
 				{ 
@@ -2799,7 +2799,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -2828,7 +2828,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "BNFTRATE":
@@ -2857,7 +2857,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Decimal",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Decimal",System.Convert.ToString(value)}));
 					}
 					break;
 				case "BUDGETKEY":
@@ -2886,7 +2886,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",System.Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS":
@@ -2915,7 +2915,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS_SEARCH":
@@ -2940,7 +2940,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "CONTACTKEY":
@@ -2969,7 +2969,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",System.Convert.ToString(value)}));
 					}
 					break;
 				case "CREWLDR":
@@ -2998,7 +2998,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "DEPT":
@@ -3027,7 +3027,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGINFO":
@@ -3056,7 +3056,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGNAME1":
@@ -3085,7 +3085,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGNAME2":
@@ -3114,7 +3114,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGNAME3":
@@ -3143,7 +3143,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGPHN1":
@@ -3172,7 +3172,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGPHN2":
@@ -3201,7 +3201,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGPHN3":
@@ -3230,7 +3230,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGREL1":
@@ -3259,7 +3259,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGREL2":
@@ -3288,7 +3288,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMERGREL3":
@@ -3317,7 +3317,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EMPID":
@@ -3345,7 +3345,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "EXPDATE":
@@ -3374,7 +3374,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "HIREDATE":
@@ -3403,7 +3403,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "INSPFLAG":
@@ -3432,7 +3432,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -3461,7 +3461,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -3490,7 +3490,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "RATE":
@@ -3519,7 +3519,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Decimal",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Decimal",System.Convert.ToString(value)}));
 					}
 					break;
 				case "SECT":
@@ -3548,7 +3548,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "SUPR":
@@ -3577,7 +3577,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "SUPRFLAG":
@@ -3606,7 +3606,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				default:

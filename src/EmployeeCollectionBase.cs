@@ -527,7 +527,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.Int32", Convert.ToString(value) } ));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.Int32", Convert.ToString(value) } ));
 					}
 					break;
 				}
@@ -556,7 +556,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
 					}
 					break;
 				}
@@ -583,7 +583,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
 					}
 					break;
 				case "SECT":
@@ -611,7 +611,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
 					}
 					break;
 				}
@@ -640,7 +640,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] { name, "System.String", Convert.ToString(value) } ));
 					}
 					break;
 				}

@@ -235,7 +235,7 @@ namespace Welririx.Resources
 
         result = GetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", out budgetnumberComponent, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
           ((IBudgetNumberBase)((IBudgetNumber)budgetnumberComponent)).BudgetNumberKey = _employeeLeaveBaseData.BGTNO;
         }
@@ -297,7 +297,7 @@ namespace Welririx.Resources
 
         result = GetChild("Welririx.Resources.Employee", "Employee", out employeeComponent, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
           ((IEmployeeBase)((IEmployee)employeeComponent)).EmployeeID = _employeeLeaveBaseData.EMPID;
         }
@@ -396,7 +396,7 @@ namespace Welririx.Resources
 
         result = GetChild("Welririx.Resources.JobClass", "JobClassification", out jobClassComponent, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
           ((IComponentCode)((IJobClass)jobClassComponent)).Code = _employeeLeaveBaseData.JOBCLASS;
         }
@@ -458,7 +458,7 @@ namespace Welririx.Resources
 
         result = GetChild("Welririx.Resources.LaborType", "LaborType", out laborTypeComponent, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
           ((IComponentCode)((ILaborType)laborTypeComponent)).Code = _employeeLeaveBaseData.LABOR;
         }
@@ -631,7 +631,7 @@ namespace Welririx.Resources
 
         result = GetChild("Welririx.Resources.LeaveType", "LeaveType", out leaveTypeComponent, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
           ((IComponentCode)((ILeaveType)leaveTypeComponent)).Code = _employeeLeaveBaseData.LEAVETYPE;
         }
@@ -841,7 +841,7 @@ namespace Welririx.Resources
 
         result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", out budgetnumberComponent, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
           ((IBudgetNumberBase)((IBudgetNumber)budgetnumberComponent)).BudgetNumberKey = _employeeLeaveBaseData.SRCBGTNO;
         }

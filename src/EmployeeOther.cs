@@ -251,7 +251,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction(strSavePointName); ;
-					result += new Result(2031, ResultSeverity.CriticalSystemError, e);
+					result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.CriticalSystemError, e);
 				}
 			}
 
@@ -321,7 +321,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction(strSavePointName);
-					result += new Result(2032, ResultSeverity.CriticalSystemError, e);
+					result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.CriticalSystemError, e);
 				}
 			}
 
@@ -366,7 +366,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction(strSavePointName);
-					result += new Result(2033, ResultSeverity.CriticalSystemError, e);
+					result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.CriticalSystemError, e);
 				}
 			}
 

@@ -364,7 +364,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("BGTNO");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", out oComponent, true);
-				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IBudgetNumberBase)oComponent).BudgetNumberKey = _employeeOtherBaseData.BGTNO;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -415,7 +415,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("EMPID");
 				}
 				result = GetChild("Welririx.Resources.Employee", "Employee", out oComponent, true);
-				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IEmployeeBase)oComponent).EmployeeID = _employeeOtherBaseData.EMPID;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -498,7 +498,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("JOBCLASS");
 				}
 				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out oComponent, true);
-				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.JOBCLASS;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -549,7 +549,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("LABOR");
 				}
 				result = GetChild("Welririx.Resources.LaborType", "LaborType", out oComponent, true);
-				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.LABOR;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -599,7 +599,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("PAYTYPE");
 				}
 				result = GetChild("Welririx.Resources.PayType", "PayType", out oComponent, true);
-				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IComponentCode)oComponent).Code = _employeeOtherBaseData.PAYTYPE;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -778,7 +778,7 @@ namespace Welririx.Resources
           			_employeeOtherBaseData.SetNotNull("SRCBGTNO");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", out oComponent, true);
-				if ( result[0].Code == 30 ) // COMPKEYCHGD - Component Key of the child component has changed.
+				if ( result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND ) // COMPKEYCHGD - Component Key of the child component has changed.
 					((IBudgetNumberBase)oComponent).BudgetNumberKey = _employeeOtherBaseData.SRCBGTNO;
 				else if (oComponent != null) // this means getchild retrieved something and didn't have to create.
 				{
@@ -974,7 +974,7 @@ namespace Welririx.Resources
                           && !(((IComponent)this.DestBudgetNumber).IsEffective)
                           &&((IReadOnlyComponent) this.DestBudgetNumber).IsLoaded )
                 {
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "DestBudgetNumber" })));
+					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "DestBudgetNumber" })));
                 }
 				else
 				{
@@ -1003,7 +1003,7 @@ namespace Welririx.Resources
                           && !(((IComponent)this.Employee).IsEffective)
                           &&((IReadOnlyComponent) this.Employee).IsLoaded )
                 {
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Employee" })));
+					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Employee" })));
                 }
 				else
 				{
@@ -1032,7 +1032,7 @@ namespace Welririx.Resources
                           && !(((IComponent)this.JobClassification).IsEffective)
                           &&((IReadOnlyComponent) this.JobClassification).IsLoaded )
                 {
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "JobClassification" })));
+					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "JobClassification" })));
                 }
 				else
 				{
@@ -1061,7 +1061,7 @@ namespace Welririx.Resources
                           && !(((IComponent)this.LaborType).IsEffective)
                           &&((IReadOnlyComponent) this.LaborType).IsLoaded )
                 {
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "LaborType" })));
+					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "LaborType" })));
                 }
 				else
 				{
@@ -1090,7 +1090,7 @@ namespace Welririx.Resources
                           && !(((IComponent)this.PayType).IsEffective)
                           &&((IReadOnlyComponent) this.PayType).IsLoaded )
                 {
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "PayType" })));
+					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "PayType" })));
                 }
 				else
 				{
@@ -1119,7 +1119,7 @@ namespace Welririx.Resources
                           && !(((IComponent)this.SourceBudgetNumber).IsEffective)
                           &&((IReadOnlyComponent) this.SourceBudgetNumber).IsLoaded )
                 {
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SourceBudgetNumber" })));
+					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SourceBudgetNumber" })));
                 }
 				else
 				{
@@ -1847,7 +1847,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 
 				case "ADDDTTM" :
@@ -1866,7 +1866,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
 					break;
 
 				case "BGTNO" :
@@ -1885,7 +1885,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("BGTNO");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ) );
 					break;
 
 				case "BNFTMULT" :
@@ -1904,7 +1904,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("BNFTMULT");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "BNFTRATE" :
@@ -1923,7 +1923,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("BNFTRATE");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "CHRGDTTM" :
@@ -1942,7 +1942,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("CHRGDTTM");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
 					break;
 
 				case "CHRGDTTMTO" :
@@ -1961,7 +1961,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("CHRGDTTMTO");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
 					break;
 
 				case "COMMENTS" :
@@ -1980,7 +1980,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 
 				case "COSTKEY" :
@@ -2001,7 +2001,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("COSTKEY");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ) );
 					break;
 
 				case "EMPID" :
@@ -2020,7 +2020,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("EMPID");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 
 				case "HRLYADJ" :
@@ -2039,7 +2039,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("HRLYADJ");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "JOBCLASS" :
@@ -2058,7 +2058,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("JOBCLASS");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 
 				case "LABOR" :
@@ -2077,7 +2077,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("LABOR");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 				case "MODBY" :
                     if (CanAutoLoad(name)) this.LoadByKey();
@@ -2095,7 +2095,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("MODBY");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 				case "MODDTTM" :
                     if (CanAutoLoad(name)) this.LoadByKey();
@@ -2113,7 +2113,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
 					break;
 
 				case "PAYTYPE" :
@@ -2132,7 +2132,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("PAYTYPE");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 
 				case "RATE" :
@@ -2151,7 +2151,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("RATE");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "RATEADD" :
@@ -2170,7 +2170,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("RATEADD");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "RATEMULT" :
@@ -2189,7 +2189,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("RATEMULT");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "SRC" :
@@ -2208,7 +2208,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("SRC");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)} ) );
 					break;
 
 				case "SRCBGTNO" :
@@ -2227,7 +2227,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("SRCBGTNO");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ) );
 					break;
 
 				case "TODTTM" :
@@ -2246,7 +2246,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("TODTTM");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)} ) );
 					break;
 
 				case "TOTCOST" :
@@ -2265,7 +2265,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("TOTCOST");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value)} ) );
 					break;
 
 				case "USAGE" :
@@ -2284,7 +2284,7 @@ namespace Welririx.Resources
 							_employeeOtherBaseData.SetNotNull("USAGE");
 					}
 					else
-						oReturnResult =new Result(28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)} ) );
+						oReturnResult =new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)} ) );
 					break;
 
 

@@ -410,7 +410,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("BGTNO");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				    }
 				    break;
 			    case "COSTKEY" :
@@ -429,7 +429,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("COSTKEY");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				    }
 				    break;
 			    case "EMPID" :
@@ -448,7 +448,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("EMPID");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 			    case "JOBCLASS" :
@@ -467,7 +467,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("JOBCLASS");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 			    case "LABOR" :
@@ -486,7 +486,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("LABOR");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 			    case "PAYTYPE" :
@@ -505,7 +505,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("PAYTYPE");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 			    case "SRCBGTNO" :
@@ -524,7 +524,7 @@ namespace Welririx.Resources {
 						    this._employeeOtherBaseData.SetNotNull("SRCBGTNO");
 					    }
 				    } else {
-					    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					    result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				    }
 				    break;
 			    default:

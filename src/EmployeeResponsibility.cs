@@ -43,7 +43,7 @@ namespace Welririx.Resources {
 					}
 				} catch (Exception e) {
 					result += RollBackTransaction("A_1031_2990");
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -70,7 +70,7 @@ namespace Welririx.Resources {
 					}
 				} catch (Exception e) {
 					result += RollBackTransaction("U_1031_2990");
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -97,7 +97,7 @@ namespace Welririx.Resources {
 					}
 				} catch (Exception e) {
 					result += RollBackTransaction("D_1031_2990");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
 				}
 			}
 			return result;

@@ -351,7 +351,7 @@ namespace Welririx.Resources {
 							_employeeResponsibilityBaseData.SetNotNull("EMPID");	
 						}				
 					} else {
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}				
 					break;
 				case "ERKEY":
@@ -371,7 +371,7 @@ namespace Welririx.Resources {
 							_employeeResponsibilityBaseData.SetNotNull("ERKEY");	
 						}				
 					} else {
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}				
 					break;
 				case "RESP":
@@ -392,7 +392,7 @@ namespace Welririx.Resources {
 							_employeeResponsibilityBaseData.SetNotNull("RESP");	
 						}				
 					} else {
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}				
 					break;
 				default :

@@ -61,7 +61,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					myResult += RollBackTransaction("A_1031_1157");
-					myResult += new Result(2031, ResultSeverity.Error, e);
+					myResult += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
 				}
 			}
 
@@ -96,7 +96,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					myResult += RollBackTransaction("U_1031_1157");
-					myResult += new Result(2032, ResultSeverity.Error, e);
+					myResult += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, e);
 				}
 			} 
 
@@ -131,7 +131,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					myResult += RollBackTransaction("D_1031_1157");
-					myResult += new Result(2033, ResultSeverity.Error, e);
+					myResult += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
 				}
 			}
 

@@ -179,7 +179,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 			}
             break;
         case "ADDDTTM":
@@ -202,7 +202,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 			}
             break;
         case "BNFTRATE":
@@ -225,7 +225,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
 			}
             break;
         case "CODE":
@@ -246,7 +246,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 			}
             break;
         case "DESCRIPT":
@@ -269,7 +269,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 			}
             break;
         case "EFFDATE":
@@ -292,7 +292,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 			}
             break;
         case "EXPDATE":
@@ -315,7 +315,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 			}
             break;
         case "HRLYRATE":
@@ -338,7 +338,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
 			}
             break;
         case "MODBY":
@@ -361,7 +361,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 			}
             break;
         case "MODDTTM":
@@ -384,7 +384,7 @@ namespace Welririx.Resources
 				}
 			else
 			{
-				result = new Result(28011, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.CodeBreakScenario, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 			}
             break;
         default:

@@ -191,7 +191,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, 
 						                    ResultSeverity.Error, 
 						                    LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}

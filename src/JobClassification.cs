@@ -64,7 +64,7 @@ namespace Welririx.Resources
 					result += RollBackTransaction("A_1031_1055");
 				
 					// Result
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
 				}
 
 				// return
@@ -110,7 +110,7 @@ namespace Welririx.Resources
 					result += RollBackTransaction("U_1031_1055");
 					
 					// Result
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, e);
 				}
 
 				// return
@@ -151,7 +151,7 @@ namespace Welririx.Resources
 					result += RollBackTransaction("D_1031_1055");
 
 					// Result
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
 				}
 
 				// return

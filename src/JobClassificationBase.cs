@@ -79,7 +79,7 @@ namespace Welririx.Resources
 				result = GetChild("Welririx.Resources.Employee", "Employee", out component, true);
 
 				// retrive keys from links
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IEmployeeBase)component).EmployeeID = _jobClassificationBaseData.EMPID;
 				}
@@ -162,7 +162,7 @@ namespace Welririx.Resources
 				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out component, true);
 
 				// retrive keys from links
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
 					((IJobClassBase)component).Code = _jobClassificationBaseData.JOBCLASS;
 				}
@@ -298,7 +298,7 @@ namespace Welririx.Resources
 	                	this.Employee.IsEffective == false && 
 			        	((IReadOnlyComponent)this.Employee).IsLoaded == true)
 				{
-					totalResults = totalResults.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string [] {"Employee"}) ));
+					totalResults = totalResults.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string [] {"Employee"}) ));
 				}
 				else
 				{
@@ -318,7 +318,7 @@ namespace Welririx.Resources
 	                	this.JobClassification.IsEffective == false && 
 			        	((IReadOnlyComponent)this.JobClassification).IsLoaded == true)
 				{
-					totalResults = totalResults.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string [] {"JobClassification"}) ));
+					totalResults = totalResults.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string [] {"JobClassification"}) ));
 				}
 				else
 				{
@@ -627,7 +627,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
 					}
 					break;
 				}
@@ -656,7 +656,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) })); 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) })); 
 					}
 					break;
 				}
@@ -686,7 +686,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
 					}
 					break;
 				}
@@ -716,7 +716,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
 					}
 					break;
 				}
@@ -745,7 +745,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) })); 
 					}
 					break;
 				}
@@ -774,7 +774,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) })); 
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) })); 
 					}
 					break;
 				}

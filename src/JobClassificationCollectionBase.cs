@@ -156,7 +156,7 @@ namespace Welririx.Resources
 				case "EMPID":
 					if (!(value is System.String))
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 						break;	
 					}
 					if(((string)value) != _jobClassificationBaseData.EMPID)
@@ -178,7 +178,7 @@ namespace Welririx.Resources
 				case "JOBCLASS":
 					if (!(value is System.String))
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 						break;	
 					}
 					if(((string)value) != _jobClassificationBaseData.JOBCLASS)

@@ -68,7 +68,7 @@ namespace Welririx.Resources
 				catch(Exception ex)
 				{
 					oResult += base.RollBackTransaction("A_1031_6675");
-					oResult += new Result(2031, ResultSeverity.Error, ex);
+					oResult += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;
@@ -102,7 +102,7 @@ namespace Welririx.Resources
 				catch(Exception ex)
 				{
 					oResult += base.RollBackTransaction("U_1031_6675");
-					oResult += new Result(2032, ResultSeverity.Error, ex);
+					oResult += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;
@@ -136,7 +136,7 @@ namespace Welririx.Resources
 				catch(Exception ex)
 				{
 					oResult += base.RollBackTransaction("D_1031_6675");
-					oResult += new Result(2033, ResultSeverity.Error, ex);
+					oResult += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;

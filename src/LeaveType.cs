@@ -71,7 +71,7 @@ namespace Welririx.Resources{
 				{
 					result += RollBackTransaction("A_1031_2655");
 
-					result += new Result(2031, ResultSeverity.Error, err);
+					result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, err);
 				}
 			}
 			return result;
@@ -108,7 +108,7 @@ namespace Welririx.Resources{
 				{
 					result += RollBackTransaction("U_1031_2655");
 
-					result += new Result(2032, ResultSeverity.Error, err);
+					result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, err);
 				}
 			}
 			return result;
@@ -146,7 +146,7 @@ namespace Welririx.Resources{
 				{
 					result += RollBackTransaction("D_1031_2655");
 
-					result += new Result(2033, ResultSeverity.Error, err);
+					result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, err);
 				}
 			}
 			return result;

@@ -509,7 +509,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					
@@ -529,7 +529,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
 					break;
 				case "BNFTMULT":
 					
@@ -549,7 +549,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("BNFTMULT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
 					break;
 				case "CODE":
 					
@@ -570,7 +570,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("CODE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
 					break;
 				case "DESCRIPT":
 					
@@ -590,7 +590,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					
@@ -610,7 +610,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					
@@ -630,7 +630,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
 					break;
 				case "HRLYADJ":
 					
@@ -650,7 +650,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("HRLYADJ");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					
@@ -670,7 +670,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(String).FullName, Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					
@@ -690,7 +690,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(DateTime).FullName, Convert.ToString(value)}));
 					break;
 				case "RATEADD":
 					
@@ -710,7 +710,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("RATEADD");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
 					break;
 				case "RATEMULT":
 					
@@ -730,7 +730,7 @@ namespace Welririx.Resources
 							_leaveTypeBaseData.SetNotNull("RATEMULT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
+						result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, typeof(Decimal).FullName, Convert.ToString(value)}));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -64,7 +64,7 @@ namespace Welririx.Resources
                 catch (System.Exception oException)
                 {
                     oResult += RollBackTransaction("A_1031_3733");
-                    oResult += new Result(2031, ResultSeverity.Warning,oException);
+                    oResult += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Warning,oException);
                 }
             }
             return oResult;
@@ -93,7 +93,7 @@ namespace Welririx.Resources
                 catch (System.Exception oException)
                 {
                     oResult += RollBackTransaction("U_1031_3733");
-                    oResult += new Result(2032, ResultSeverity.Warning,oException);
+                    oResult += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Warning,oException);
                 }
             }
             return oResult;
@@ -122,7 +122,7 @@ namespace Welririx.Resources
                 catch (System.Exception oException)
                 {
                     oResult += RollBackTransaction("D_1031_3733");
-                    oResult += new Result(2033, ResultSeverity.Warning,oException);
+                    oResult += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Warning,oException);
                 }
             }
             return oResult;

@@ -218,7 +218,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value) })); 
+                        oResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(System.String).ToString(), Convert.ToString(value) })); 
                     }
                     break;
                 default:

@@ -71,7 +71,7 @@ namespace Welririx.Resources
                 catch (Exception exc)
                 {
                     result += base.RollBackTransaction("A_1031_2916");
-                    result += new Result(2031, ResultSeverity.Critical, exc);
+                    result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Critical, exc);
                 }
             }
 
@@ -103,7 +103,7 @@ namespace Welririx.Resources
                 catch (Exception exc)
                 {
                     result += base.RollBackTransaction("U_1031_2916");
-                    result += new Result(2032, ResultSeverity.Critical, exc);
+                    result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Critical, exc);
                 }
             }
 
@@ -135,7 +135,7 @@ namespace Welririx.Resources
                 catch (Exception exc)
                 {
                     result += base.RollBackTransaction("D_1031_2916");
-                    result += new Result(2033, ResultSeverity.Critical, exc);
+                    result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Critical, exc);
                 }
             }
 

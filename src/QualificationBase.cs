@@ -208,7 +208,7 @@ namespace Welririx.Resources
 					_qualificationBaseData.SetNotNull("EMPID");
 				}
 				retVal = GetChild("Welririx.Resources.Employee", "Employee", out newComp, true); 
-				if (retVal[0].Code == 30L) 
+				if (retVal[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND) 
 				{
 					((IEmployeeBase)newComp).EmployeeID = _qualificationBaseData.EMPID;
 				} 
@@ -271,7 +271,7 @@ namespace Welririx.Resources
 					_qualificationBaseData.SetNotNull("QUALTRAIN");
 				}
 				retVal = GetChild("Welririx.Resources.QualificationType", "QualificationType", out newComp, true); 
-				if (retVal[0].Code == 30L) 
+				if (retVal[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND) 
 				{
 					((IComponentCode)newComp).Code = _qualificationBaseData.QUALTRAIN;
 				} 
@@ -479,7 +479,7 @@ namespace Welririx.Resources
 				}
 				else if(IsDirty("EMPID") && !((IComponent)this.Employee).IsEffective && ((IReadOnlyComponent)this.Employee).IsLoaded)
 				{
-					returnResult = returnResult.Add(new Result(2029, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorNotEffective", new string[]{"Employee"})));						
+					returnResult = returnResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorNotEffective", new string[]{"Employee"})));						
 				}
 				else
 				{
@@ -500,7 +500,7 @@ namespace Welririx.Resources
 				}
 				else if(IsDirty("QUALTRAIN") && !((IComponent)this.QualificationType).IsEffective && ((IReadOnlyComponent)this.QualificationType).IsLoaded)
 				{
-					returnResult = returnResult.Add(new Result(2029, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorNotEffective", new string[]{"QualificationType"})));						
+					returnResult = returnResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorNotEffective", new string[]{"QualificationType"})));						
 				}
 				else
 				{
@@ -973,7 +973,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("ADDDTTM"):
@@ -1000,7 +1000,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case ("COMMENTS"):
@@ -1027,7 +1027,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("COMMENTS_SEARCH"):
@@ -1050,7 +1050,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("EMPID"):
@@ -1079,7 +1079,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("MODBY"):
@@ -1106,7 +1106,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("MODDTTM"):
@@ -1133,7 +1133,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case ("QUALDATE"):
@@ -1160,7 +1160,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case ("QUALNO"):
@@ -1187,7 +1187,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("QUALTRAIN"):
@@ -1216,7 +1216,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case ("RENEWDATE"):
@@ -1243,7 +1243,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						retResult = new Result(28011, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						retResult = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -239,7 +239,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-						28011, 
+						(long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, 
 						ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", 
 						Convert.ToString(value)}));
@@ -271,7 +271,7 @@ namespace Welririx.Resources
 					else
 					{
 						result = new Result(
-						28011, 
+						(long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, 
 						ResultSeverity.Critical,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", 
 						Convert.ToString(value)}));

@@ -198,7 +198,7 @@ namespace Welririx.Resources
 					}
 					else
 						eResult =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
 					break;
 				default:
 					eResult = base.SetDataValue( name, value);

@@ -51,7 +51,7 @@ namespace Welririx.Resources
                 {
                     oResult += RollBackTransaction("A_1031_1322");
                     // Add secondary result for wrapping component exception.
-                    oResult += new Result(2031, ResultSeverity.Error, e);
+                    oResult += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
                 }
             }
             return oResult;
@@ -79,7 +79,7 @@ namespace Welririx.Resources
                 {
                     oResult += RollBackTransaction("U_1031_1322");
                     // Add secondary result for wrapping component exception.
-                    oResult += new Result(2032, ResultSeverity.Error, e);
+                    oResult += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, e);
                 }
             }
             return oResult;
@@ -107,7 +107,7 @@ namespace Welririx.Resources
                 {
                     oResult += RollBackTransaction("D_1031_1322");
                     // Add secondary result for wrapping component exception.
-                    oResult += new Result(2033, ResultSeverity.Error, e);
+                    oResult += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
                 }
             }
             return oResult;

@@ -398,7 +398,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name))
@@ -421,7 +421,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
 					break;
 				case "CODE":
 					if (value is string)
@@ -443,7 +443,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
 					break;
 				case "DESCRIPT":
 					if (CanAutoLoad(name))
@@ -466,7 +466,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
 					break;
 				case "EFFDATE":
 					if (CanAutoLoad(name))
@@ -489,7 +489,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
 					break;
 				case "EXPDATE":
 					if (CanAutoLoad(name))
@@ -512,7 +512,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name))
@@ -535,7 +535,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name))
@@ -558,7 +558,7 @@ namespace Welririx.Resources
 					}
 					else
 						retVal =
-						        new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
+						        new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ));
 					break;
 				default:
 					retVal = base.SetDataValue( name, value);
