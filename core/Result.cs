@@ -22,7 +22,7 @@ namespace Welririx.Core
 	}
 
 	/// <summary>
-	/// Result codes of the framework. The components use the same numbers as literals at the same places.
+	/// Result codes of the framework.
 	/// </summary>
 	public enum Errors : long
 	{

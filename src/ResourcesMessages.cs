@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.Resources
 {
 	/// <summary>
-	/// Result codes of the Resources components, as the other components write them as literals.
+	/// Result codes of the Resources components.
 	/// </summary>
 	public enum ResourcesMessages : long
 	{
