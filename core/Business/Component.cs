@@ -334,7 +334,7 @@ namespace Welririx.Core.Business
 				LoadByKey();
 			}
 			IComponent child;
-			if (GetChild(moniker, name, out child).Code == 30)
+			if (GetChild(moniker, name, out child).Code == (long)Errors.DataNotFound)
 			{
 				child.SetDataValue(childKey, GetDataValue(column));
 			}

@@ -70,7 +70,7 @@ namespace Welririx.Resources
 					_contactData.CONTACTTYPE = " ";
 					_contactData.SetNotNull("CONTACTTYPE");
 				}
-				if (GetChild("Welririx.Resources.ContactType", "ContactType", out child).Code == 30)
+				if (GetChild("Welririx.Resources.ContactType", "ContactType", out child).Code == (long)Errors.DataNotFound)
 				{
 					((IContactType)child).Code = _contactData.CONTACTTYPE;
 				}
@@ -99,7 +99,7 @@ namespace Welririx.Resources
 					_contactData.IDENTITYKEY = 1;
 					_contactData.SetNotNull("IDENTITYKEY");
 				}
-				if (GetChild("Welririx.Resources.ContactIdentity", "Identity", out child).Code == 30)
+				if (GetChild("Welririx.Resources.ContactIdentity", "Identity", out child).Code == (long)Errors.DataNotFound)
 				{
 					((IContactIdentity)child).IdentityKey = _contactData.IDENTITYKEY;
 				}

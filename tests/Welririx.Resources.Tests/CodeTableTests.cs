@@ -154,8 +154,8 @@ namespace Welririx.Resources.Tests
 			IComponentCode component = Load(name, "C1");
 			Result result = component.SetDataValue("EFFDATE", "yesterday");
 			Assert.False(result.IsSuccess);
-			Assert.Equal(28011L, result.Code);
-			Assert.Equal(28011L, component.SetDataValue("DESCRIPT", 1.5d).Code);
+			Assert.Equal((long)Errors.ComponentInvalidValue, result.Code);
+			Assert.Equal((long)Errors.ComponentInvalidValue, component.SetDataValue("DESCRIPT", 1.5d).Code);
 			Assert.Equal(NullDefault.DateTimeDefault, component.GetDataValue("EFFDATE"));
 		}
 

@@ -186,7 +186,7 @@ namespace Welririx.Resources.Tests
 			Succeeds(JobClassification("E1", "MECH").Delete());
 			Result expired = JobClassification("E1", "OLD").Add();
 
-			Assert.Equal(2029L, expired.Code);
+			Assert.Equal((long)Errors.ComponentConnection, expired.Code);
 			Assert.Equal("tester", Execute("SELECT MODBY FROM EMPJOBCLASS WHERE JOBCLASS = 'OPER'"));
 			Assert.Equal(new[] { "OPER" }, Employee("E1").JobClassifications.Cast<IJobClassification>().Select(each => each.JobClassification.Code));
 		}
