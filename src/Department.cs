@@ -107,7 +107,7 @@ namespace Welririx.Resources
 				catch (Exception exp)
 				{
 					result += RollBackTransaction("A_1031_1156");
-					result += new Result(2031L, ResultSeverity.Warning, exp);
+					result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Warning, exp);
 				}
 			}
 
@@ -148,7 +148,7 @@ namespace Welririx.Resources
 				catch (Exception exp)
 				{
 					result += RollBackTransaction("U_1031_1156");
-					result += new Result(2032L, ResultSeverity.Warning, exp);
+					result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Warning, exp);
 				}
 			}
 
@@ -189,7 +189,7 @@ namespace Welririx.Resources
 				catch (Exception exp)
 				{
 					result += RollBackTransaction("D_1031_1156");
-					result += new Result(2033L, ResultSeverity.Warning, exp);
+					result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Warning, exp);
 				}
 			}
 

@@ -219,7 +219,7 @@ namespace Welririx.Resources
                 catch (Exception e)
                 {
                     result += this.RollBackTransaction("A_1031_6673");
-                    result += new Result(2031L, ResultSeverity.Error, e);
+                    result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
                 }
             }
             return result;
@@ -285,7 +285,7 @@ namespace Welririx.Resources
                 catch (Exception exp)
                 {
                     result += this.RollBackTransaction("U_1031_6673");
-                    result += new Result(2032L, ResultSeverity.Error, exp);
+                    result += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, exp);
                 }
             }
             return result;
@@ -322,7 +322,7 @@ namespace Welririx.Resources
                 catch (Exception e)
                 {
                     result += this.RollBackTransaction("D_1031_6673");
-                    result += new Result(2033L, ResultSeverity.Error, e);
+                    result += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
                 }
             }
             return result;

@@ -1017,7 +1017,7 @@ namespace Welririx.Resources
         }
         else if (IsDirty("BGTNO") && !DestBudgetNumber.IsEffective && DestBudgetNumber.IsLoaded)
         {
-          checkResult = checkResult.Add(new Result(2029L, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "DestBudgetNumber")));
+          checkResult = checkResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "DestBudgetNumber")));
         }
         else
         {
@@ -1035,7 +1035,7 @@ namespace Welririx.Resources
         }
         else if (IsDirty("EMPID") && !Employee.IsEffective && Employee.IsLoaded)
         {
-          checkResult = checkResult.Add(new Result(2029L, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "Employee")));
+          checkResult = checkResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "Employee")));
         }
         else
         {
@@ -1053,7 +1053,7 @@ namespace Welririx.Resources
         }
         else if (IsDirty("JOBCLASS") && !JobClassification.IsEffective && JobClassification.IsLoaded)
         {
-          checkResult = checkResult.Add(new Result(2029L, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "JobClassification")));
+          checkResult = checkResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "JobClassification")));
         }
         else
         {
@@ -1071,7 +1071,7 @@ namespace Welririx.Resources
         }
         else if (IsDirty("LABOR") && !LaborType.IsEffective && LaborType.IsLoaded)
         {
-          checkResult = checkResult.Add(new Result(2029L, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "LaborType")));
+          checkResult = checkResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "LaborType")));
         }
         else
         {
@@ -1089,7 +1089,7 @@ namespace Welririx.Resources
         }
         else if (IsDirty("LEAVETYPE") && !LeaveType.IsEffective && LeaveType.IsLoaded)
         {
-          checkResult = checkResult.Add(new Result(2029L, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "LeaveType")));
+          checkResult = checkResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "LeaveType")));
         }
         else
         {
@@ -1107,7 +1107,7 @@ namespace Welririx.Resources
         }
         else if (IsDirty("SRCBGTNO") && !SourceBudgetNumber.IsEffective && SourceBudgetNumber.IsLoaded)
         {
-          checkResult = checkResult.Add(new Result(2029L, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "SourceBudgetNumber")));
+          checkResult = checkResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective", "SourceBudgetNumber")));
         }
         else
         {
@@ -1763,7 +1763,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1790,7 +1790,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1817,7 +1817,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1844,7 +1844,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1871,7 +1871,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1898,7 +1898,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1930,7 +1930,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1957,7 +1957,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -1984,7 +1984,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2011,7 +2011,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2038,7 +2038,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2065,7 +2065,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2092,7 +2092,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2119,7 +2119,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2146,7 +2146,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2173,7 +2173,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2200,7 +2200,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2227,7 +2227,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2254,7 +2254,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2281,7 +2281,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2308,7 +2308,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2335,7 +2335,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2362,7 +2362,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
           }
           break;
         }
@@ -2389,7 +2389,7 @@ namespace Welririx.Resources
           }
           else
           {
-            result = new Result(28011L,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+            result = new Result((long)ResultEnum.COMPONENT_ERROR_INVALID_VALUE,ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
           }
           break;
         }

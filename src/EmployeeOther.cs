@@ -393,7 +393,7 @@ namespace Welririx.Resources
 
 			ds = null;
 
-			DateTime dtNullDate = new DateTime(1,1,1);
+			DateTime dtNullDate = NullDefault.DateTimeDefault;
 
 			ComparisonOperator OperatorType = ComparisonOperator.Equal;
 

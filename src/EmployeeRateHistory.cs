@@ -80,7 +80,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					oResult += this.RollBackTransaction("A_1031_7436");
-					oResult += new Welririx.Core.Result(2031L, Welririx.Core.ResultSeverity.ErrorYesRollback, ex);
+					oResult += new Welririx.Core.Result((long)ResourcesMessages.ADD_FAILED, Welririx.Core.ResultSeverity.ErrorYesRollback, ex);
 				}
 			}
 			return oResult;
@@ -112,7 +112,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					oResult += this.RollBackTransaction("U_1031_7436");
-					oResult += new Welririx.Core.Result(2032L, Welririx.Core.ResultSeverity.ErrorYesRollback, ex);
+					oResult += new Welririx.Core.Result((long)ResourcesMessages.UPDATE_FAILED, Welririx.Core.ResultSeverity.ErrorYesRollback, ex);
 				}
 			}
 			return oResult;
@@ -144,7 +144,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					oResult += this.RollBackTransaction("D_1031_7436");
-					oResult += new Welririx.Core.Result(2033L, Welririx.Core.ResultSeverity.ErrorYesRollback, ex);
+					oResult += new Welririx.Core.Result((long)ResourcesMessages.DELETE_FAILED, Welririx.Core.ResultSeverity.ErrorYesRollback, ex);
 				}
 			}
 			return oResult;

@@ -212,7 +212,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ErrorYesRollback, this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+							oResult = new Welririx.Core.Result((long)Welririx.Core.ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.ErrorYesRollback, this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -245,7 +245,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ErrorYesRollback, this.LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+							oResult = new Welririx.Core.Result((long)Welririx.Core.ResultEnum.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.ErrorYesRollback, this.LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 						}
 						break;
 					}

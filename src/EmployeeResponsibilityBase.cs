@@ -643,7 +643,7 @@ namespace Welririx.Resources
     					oTable.ProductFamily = "Resources";
 						oTable.HasNullRec = true;
     					oTable.Moniker = "Welririx.Resources.EmployeeResponsibility";
-    					oTable.TableType = (TableType) 84;
+    					oTable.TableType = TableType.PhysicalTable | TableType.MultipleKeyHandling | TableType.User;
 
 						SchemaColumn col = null;
 						col = new SchemaColumn();
