@@ -192,9 +192,9 @@ namespace Welririx.Resources
 								DateTime availDTStart = new DateTime(dtStart.Year, dtStart.Month, dtStart.Day, iAvail.ShiftBeginTime.Hour, iAvail.ShiftBeginTime.Minute, 0);
 								DateTime availDTEnd = new DateTime(dtStart.Year, dtStart.Month, dtStart.Day, iAvail.ShiftEndTime.Hour, iAvail.ShiftEndTime.Minute, 0);
 
-								Hashtable htunAvailClone = (Hashtable)htUnAvail.Clone();
+								Hashtable htUnAvailClone = (Hashtable)htUnAvail.Clone();
 
-								foreach (DictionaryEntry dEntry in htunAvailClone)
+								foreach (DictionaryEntry dEntry in htUnAvailClone)
 								{
 									DateTime dtCheckStart = (DateTime)dEntry.Key;
 									DateTime dtCheckEnd = (DateTime)dEntry.Value;

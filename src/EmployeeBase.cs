@@ -627,24 +627,24 @@ namespace Welririx.Resources
 				{
 					LoadByKey();
 				}
-				Result cloneable = null;
-				IComponent cloned = null;
+				Result result = null;
+				IComponent child = null;
 				if (_employeeBaseData.BUDGETKEY == NullDefault.IntDefault)
 				{
 					_employeeBaseData.BUDGETKEY = 1;
 					((ComponentData)_employeeBaseData).SetNotNull("BUDGETKEY");
 				}
-				cloneable = GetChild("Welririx.Resources.BudgetNumber", "Budget", out cloned);
-				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
+				result = GetChild("Welririx.Resources.BudgetNumber", "Budget", out child);
+				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
-					((IBudgetNumberBase)cloned).BudgetNumberKey = _employeeBaseData.BUDGETKEY;
+					((IBudgetNumberBase)child).BudgetNumberKey = _employeeBaseData.BUDGETKEY;
 				}
-				else if (cloned != null)
+				else if (child != null)
 				{
-					_employeeBaseData.BUDGETKEY = ((IBudgetNumberBase)cloned).BudgetNumberKey;
+					_employeeBaseData.BUDGETKEY = ((IBudgetNumberBase)child).BudgetNumberKey;
 					InternalOnPropertyChanged("BUDGETKEY", _employeeBaseData.BUDGETKEY);
 				}
-				return (IBudgetNumber)cloned;
+				return (IBudgetNumber)child;
 			}
 			set 
 			{
@@ -741,24 +741,24 @@ namespace Welririx.Resources
 				{
 					LoadByKey();
 				}
-				Result cloneable = null;
-				IComponent cloned = null;
+				Result result = null;
+				IComponent child = null;
 				if (_employeeBaseData.CONTACTKEY == NullDefault.IntDefault)
 				{
 					_employeeBaseData.CONTACTKEY = 1;
 					((ComponentData)_employeeBaseData).SetNotNull("CONTACTKEY");
 				}
-				cloneable = GetChild("Welririx.Resources.Contact", "Contact", out cloned);
-				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
+				result = GetChild("Welririx.Resources.Contact", "Contact", out child);
+				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
-					((IContactBase)cloned).ContactKey = _employeeBaseData.CONTACTKEY;
+					((IContactBase)child).ContactKey = _employeeBaseData.CONTACTKEY;
 				}
-				else if (cloned != null)
+				else if (child != null)
 				{
-					_employeeBaseData.CONTACTKEY = ((IContactBase)cloned).ContactKey;
+					_employeeBaseData.CONTACTKEY = ((IContactBase)child).ContactKey;
 					InternalOnPropertyChanged("CONTACTKEY", _employeeBaseData.CONTACTKEY);
 				}
-				return (IContact)cloned;
+				return (IContact)child;
 			}
 			set 
 			{
@@ -808,24 +808,24 @@ namespace Welririx.Resources
 				{
 					LoadByKey();
 				}
-				Result cloneable = null;
-				IComponent cloned = null;
+				Result result = null;
+				IComponent child = null;
 				if (_employeeBaseData.DEPT == NullDefault.StringDefault)
 				{
 					_employeeBaseData.DEPT = " ";
 					((ComponentData)_employeeBaseData).SetNotNull("DEPT");
 				}
-				cloneable = GetChild("Welririx.Resources.Department", "Department", out cloned);
-				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
+				result = GetChild("Welririx.Resources.Department", "Department", out child);
+				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
-					((IDepartment)cloned).Code = _employeeBaseData.DEPT;
+					((IDepartment)child).Code = _employeeBaseData.DEPT;
 				}
-				else if (cloned != null)
+				else if (child != null)
 				{
-					_employeeBaseData.DEPT = ((IDepartment)cloned).Code;
+					_employeeBaseData.DEPT = ((IDepartment)child).Code;
 					InternalOnPropertyChanged("DEPT", _employeeBaseData.DEPT);
 				}
-				return (IDepartment)cloned;
+				return (IDepartment)child;
 			}
 			set 
 			{
@@ -1755,24 +1755,24 @@ namespace Welririx.Resources
 				{
 					LoadByKey();
 				}
-				Result cloneable = null;
-				IComponent cloned = null;
+				Result result = null;
+				IComponent child = null;
 				if (_employeeBaseData.SECT == NullDefault.StringDefault)
 				{
 					_employeeBaseData.SECT = " ";
 					((ComponentData)_employeeBaseData).SetNotNull("SECT");
 				}
-				cloneable = GetChild("Welririx.Resources.Section", "Section", out cloned);
-				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
+				result = GetChild("Welririx.Resources.Section", "Section", out child);
+				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
-					((ISection)cloned).Code = _employeeBaseData.SECT;
+					((ISection)child).Code = _employeeBaseData.SECT;
 				}
-				else if (cloned != null)
+				else if (child != null)
 				{
-					_employeeBaseData.SECT = ((ISection)cloned).Code;
+					_employeeBaseData.SECT = ((ISection)child).Code;
 					InternalOnPropertyChanged("SECT", _employeeBaseData.SECT);
 				}
-				return (ISection)cloned;
+				return (ISection)child;
 			}
 			set 
 			{
@@ -1822,24 +1822,24 @@ namespace Welririx.Resources
 				{
 					LoadByKey();
 				}
-				Result cloneable = null;
-				IComponent cloned = null;
+				Result result = null;
+				IComponent child = null;
 				if (_employeeBaseData.SUPR == NullDefault.StringDefault)
 				{
 					_employeeBaseData.SUPR = " ";
 					((ComponentData)_employeeBaseData).SetNotNull("SUPR");
 				}
-				cloneable = GetChild("Welririx.Resources.Employee", "Supervisor", out cloned);
-				if (cloneable.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
+				result = GetChild("Welririx.Resources.Employee", "Supervisor", out child);
+				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
 				{
-					((IEmployeeBase)cloned).EmployeeID = _employeeBaseData.SUPR;
+					((IEmployeeBase)child).EmployeeID = _employeeBaseData.SUPR;
 				}
-				else if (cloned != null)
+				else if (child != null)
 				{
-					_employeeBaseData.SUPR = ((IEmployeeBase)cloned).EmployeeID;
+					_employeeBaseData.SUPR = ((IEmployeeBase)child).EmployeeID;
 					InternalOnPropertyChanged("SUPR", _employeeBaseData.SUPR);
 				}
-				return (IEmployee)cloned;
+				return (IEmployee)child;
 			}
 			set 
 			{

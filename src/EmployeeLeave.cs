@@ -333,7 +333,7 @@ namespace Welririx.Resources
         {
             Result result = Result.Success;
             ds = null;
-            DateTime dtFrom = new DateTime(1, 1, 1);
+            DateTime dtNullDate = NullDefault.DateTimeDefault;
 
             ComparisonOperator eOperator = ComparisonOperator.Equal;
             string sPkg = "Resources";
@@ -396,12 +396,12 @@ namespace Welririx.Resources
                 pcolWhereFields.Add(new IDOperativeByCommonID(sPkg, sObj + ".Employee.Section.Code", eOperator, sSection));
             }
 
-            if (dtChargeDateFrom != dtFrom)
+            if (dtChargeDateFrom != dtNullDate)
             {
                 pcolWhereFields.Add(new IDOperativeByCommonID(sPkg, sObj + ".LeaveDateTime", ComparisonOperator.GreaterThanEqualTo, dtChargeDateFrom));
             }
 
-            if (dtChargeDateTo != dtFrom)
+            if (dtChargeDateTo != dtNullDate)
             {
                 DBOperativeCollection pColDateTo = new DBOperativeCollection();
                 pColDateTo.Add(new IDOperativeByCommonID(sPkg, sObj + ".LeaveDateTimeEnd", ComparisonOperator.LessThanEqualTo, dtChargeDateTo));

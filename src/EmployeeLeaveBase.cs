@@ -69,12 +69,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("BNFTMULT")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.BNFTMULT != value)
         {
           _employeeLeaveBaseData.SetDirty("BNFTMULT");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -88,7 +88,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.BNFTMULT = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("BNFTMULT", _employeeLeaveBaseData.BNFTMULT);
         }
@@ -106,12 +106,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("BNFTRATE")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.BNFTRATE != value)
         {
           _employeeLeaveBaseData.SetDirty("BNFTRATE");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -125,7 +125,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.BNFTRATE = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("BNFTRATE", _employeeLeaveBaseData.BNFTRATE);
         }
@@ -143,12 +143,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("COMMENTS")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.COMMENTS != value)
         {
           _employeeLeaveBaseData.SetDirty("COMMENTS");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -162,7 +162,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.COMMENTS = value;
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("COMMENTS", _employeeLeaveBaseData.COMMENTS);
         }
@@ -178,7 +178,7 @@ namespace Welririx.Resources
       set
       {
         bool notifyParent = false;
-        bool nullAssigned = false;
+        bool valueChanged = false;
         
         if (_employeeLeaveBaseData.COSTKEY != value)
         {
@@ -190,7 +190,7 @@ namespace Welririx.Resources
           
           
           notifyParent = true;  
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -209,7 +209,7 @@ namespace Welririx.Resources
           NotifyParent();
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("COSTKEY", _employeeLeaveBaseData.COSTKEY);
         }
@@ -250,12 +250,12 @@ namespace Welririx.Resources
       set
       {
         if (CanAutoLoad("BGTNO")) LoadByKey();
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if ((value == null && _employeeLeaveBaseData.BGTNO != NullDefault.IntDefault) || (value != null && _employeeLeaveBaseData.BGTNO != (((IBudgetNumberBase)value)).BudgetNumberKey))
         {
           _employeeLeaveBaseData.SetDirty("BGTNO");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if ((value == null) || (((IBudgetNumberBase)value).BudgetNumberKey == 0))
@@ -271,7 +271,7 @@ namespace Welririx.Resources
         }
         _employeeLeaveBaseData.SetNotNull("BGTNO");
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("BGTNO", _employeeLeaveBaseData.BGTNO);
         }
@@ -312,12 +312,12 @@ namespace Welririx.Resources
       set
       {
         if (CanAutoLoad("EMPID")) LoadByKey();
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if ((value == null && _employeeLeaveBaseData.EMPID != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.EMPID != (((IEmployeeBase)value)).EmployeeID))
         {
           _employeeLeaveBaseData.SetDirty("EMPID");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if ((value == null) || (((IEmployeeBase)value).EmployeeID == ""))
@@ -333,7 +333,7 @@ namespace Welririx.Resources
         }
         _employeeLeaveBaseData.SetNotNull("EMPID");
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("EMPID", _employeeLeaveBaseData.EMPID);
         }
@@ -351,12 +351,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("HRLYADJ")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.HRLYADJ != value)
         {
           _employeeLeaveBaseData.SetDirty("HRLYADJ");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -370,7 +370,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.HRLYADJ = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("HRLYADJ", _employeeLeaveBaseData.HRLYADJ);
         }
@@ -411,12 +411,12 @@ namespace Welririx.Resources
       set
       {
         if (CanAutoLoad("JOBCLASS")) LoadByKey();
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if ((value == null && _employeeLeaveBaseData.JOBCLASS != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.JOBCLASS != (((IComponentCode)value)).Code))
         {
           _employeeLeaveBaseData.SetDirty("JOBCLASS");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if ((value == null) || (((IComponentCode)value).Code == ""))
@@ -432,7 +432,7 @@ namespace Welririx.Resources
         }
         _employeeLeaveBaseData.SetNotNull("JOBCLASS");
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("JOBCLASS", _employeeLeaveBaseData.JOBCLASS);
         }
@@ -473,12 +473,12 @@ namespace Welririx.Resources
       set
       {
         if (CanAutoLoad("LABOR")) LoadByKey();
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if ((value == null && _employeeLeaveBaseData.LABOR != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.LABOR != (((IComponentCode)value)).Code))
         {
           _employeeLeaveBaseData.SetDirty("LABOR");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if ((value == null) || (((IComponentCode)value).Code == ""))
@@ -494,7 +494,7 @@ namespace Welririx.Resources
         }
         _employeeLeaveBaseData.SetNotNull("LABOR");
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("LABOR", _employeeLeaveBaseData.LABOR);
         }
@@ -512,12 +512,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("LEAVEDTTM")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.LEAVEDTTM != value)
         {
           _employeeLeaveBaseData.SetDirty("LEAVEDTTM");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -531,7 +531,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.LEAVEDTTM = value;
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("LEAVEDTTM", _employeeLeaveBaseData.LEAVEDTTM);
         }
@@ -549,12 +549,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("LEAVEDTTMTO")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.LEAVEDTTMTO != value)
         {
           _employeeLeaveBaseData.SetDirty("LEAVEDTTMTO");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -568,7 +568,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.LEAVEDTTMTO = value;
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("LEAVEDTTMTO", _employeeLeaveBaseData.LEAVEDTTMTO);
         }
@@ -586,12 +586,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("USAGE")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.USAGE != value)
         {
           _employeeLeaveBaseData.SetDirty("USAGE");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -605,7 +605,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.USAGE = value;
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("USAGE", _employeeLeaveBaseData.USAGE);
         }
@@ -646,12 +646,12 @@ namespace Welririx.Resources
       set
       {
         if (CanAutoLoad("LEAVETYPE")) LoadByKey();
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if ((value == null && _employeeLeaveBaseData.LEAVETYPE != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.LEAVETYPE != (((IComponentCode)value)).Code))
         {
           _employeeLeaveBaseData.SetDirty("LEAVETYPE");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if ((value == null) || (((IComponentCode)value).Code == ""))
@@ -667,7 +667,7 @@ namespace Welririx.Resources
         }
         _employeeLeaveBaseData.SetNotNull("LEAVETYPE");
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("LEAVETYPE", _employeeLeaveBaseData.LEAVETYPE);
         }
@@ -685,12 +685,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("RATE")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.RATE != value)
         {
           _employeeLeaveBaseData.SetDirty("RATE");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -704,7 +704,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.RATE = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("RATE", _employeeLeaveBaseData.RATE);
         }
@@ -722,12 +722,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("RATEADD")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.RATEADD != value)
         {
           _employeeLeaveBaseData.SetDirty("RATEADD");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -741,7 +741,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.RATEADD = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("RATEADD", _employeeLeaveBaseData.RATEADD);
         }
@@ -759,12 +759,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("RATEMULT")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.RATEMULT != value)
         {
           _employeeLeaveBaseData.SetDirty("RATEMULT");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -778,7 +778,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.RATEMULT = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("RATEMULT", _employeeLeaveBaseData.RATEMULT);
         }
@@ -796,12 +796,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("SRC")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.SRC != value)
         {
           _employeeLeaveBaseData.SetDirty("SRC");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -815,7 +815,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.SRC = value;
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("SRC", _employeeLeaveBaseData.SRC);
         }
@@ -856,12 +856,12 @@ namespace Welririx.Resources
       set
       {
         if (CanAutoLoad("SRCBGTNO")) LoadByKey();
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if ((value == null && _employeeLeaveBaseData.SRCBGTNO != NullDefault.IntDefault) || (value != null && _employeeLeaveBaseData.SRCBGTNO != (((IBudgetNumberBase)value)).BudgetNumberKey))
         {
           _employeeLeaveBaseData.SetDirty("SRCBGTNO");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if ((value == null) || (((IBudgetNumberBase)value).BudgetNumberKey == 0))
@@ -877,7 +877,7 @@ namespace Welririx.Resources
         }
         _employeeLeaveBaseData.SetNotNull("SRCBGTNO");
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("SRCBGTNO", _employeeLeaveBaseData.SRCBGTNO);
         }
@@ -895,12 +895,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("TODTTM")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.TODTTM != value)
         {
           _employeeLeaveBaseData.SetDirty("TODTTM");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -914,7 +914,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.TODTTM = value;
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("TODTTM", _employeeLeaveBaseData.TODTTM);
         }
@@ -932,12 +932,12 @@ namespace Welririx.Resources
       {
         if (CanAutoLoad("TOTCOST")) LoadByKey();
         
-        bool nullAssigned = false;
+        bool valueChanged = false;
 
         if (_employeeLeaveBaseData.TOTCOST != value)
         {
           _employeeLeaveBaseData.SetDirty("TOTCOST");    // to enable auto save
-          nullAssigned = true; 
+          valueChanged = true; 
         }
 
         if (Component.IsEmptyValue(value)) 
@@ -951,7 +951,7 @@ namespace Welririx.Resources
           _employeeLeaveBaseData.TOTCOST = Math.Round(value, 4);
         }
 
-        if (nullAssigned) 
+        if (valueChanged) 
         {
           InternalOnPropertyChanged("TOTCOST", _employeeLeaveBaseData.TOTCOST);
         }

@@ -517,20 +517,20 @@ namespace Welririx.Resources
 		/// </summary>
 		public Result CalculateHoursWorked(double totalHours, double numberOfDays, double percentageHours, out double hoursWorked)
 		{
-			const double dblHoursWorked = 24.0001; // Add a small varation 0.0001, double error.
+			const double dblMaxHoursWorked = 24.0001; // Add a small varation 0.0001, double error.
 			Result result = Result.Success;
 
 			hoursWorked = totalHours / numberOfDays * percentageHours;
 
 			// Make sure hours worked is a digit less than 24.
-			if (hoursWorked >= dblHoursWorked)
+			if (hoursWorked >= dblMaxHoursWorked)
 			{
 				// Check for a job classification
 				if (string.IsNullOrEmpty(this.JobClassification.Code) || (this.JobClassification.Code.Trim().Length == 0))
 				{
-					string sGW2194 = "";
-					result = LoadLocalString(ref sGW2194, "DailyHoursWorkedGT24");
-					result += result.Add( new Result( 6671996, ResultSeverity.Failure, sGW2194 ) );
+					string sErrorMsg = "";
+					result = LoadLocalString(ref sErrorMsg, "DailyHoursWorkedGT24");
+					result += result.Add( new Result( 6671996, ResultSeverity.Failure, sErrorMsg ) );
 				}
 			}
 

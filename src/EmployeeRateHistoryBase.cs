@@ -412,15 +412,15 @@ namespace Welririx.Resources
 			get
 			{
 				if (CanAutoLoad("EMPLOYEE")) LoadByKey();
-				Result oSet = null;
+				Result oResult = null;
 				IComponent oChild = null;
 				if (_employeeRateHistoryBaseData.EMPLOYEE == NullDefault.StringDefault)
 				{
 					_employeeRateHistoryBaseData.EMPLOYEE = " ";
 					_employeeRateHistoryBaseData.SetNotNull("EMPLOYEE");
 				}
-				oSet = GetChild("Welririx.Resources.Employee", "Employee", out oChild, true);
-				if (oSet[0].Code == (long)Errors.DataNotFound)
+				oResult = GetChild("Welririx.Resources.Employee", "Employee", out oChild, true);
+				if (oResult[0].Code == (long)Errors.DataNotFound)
 				{
 					(oChild as IEmployee).EmployeeID = _employeeRateHistoryBaseData.EMPLOYEE;
 				}

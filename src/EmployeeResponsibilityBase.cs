@@ -251,11 +251,11 @@ namespace Welririx.Resources
 			{
 				bool bChanged = false;
 
-				bool bUnbind = false;
+				bool bPropertyChanged = false;
 				if (_employeeResponsibilityBaseData.ERKEY != value)
 				{
 					_employeeResponsibilityBaseData.SetDirty("ERKEY");
-					bUnbind = true;
+					bPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					bChanged = true;
@@ -275,7 +275,7 @@ namespace Welririx.Resources
 				if (bChanged)
 					NotifyParent();
 
-				if (bUnbind)
+				if (bPropertyChanged)
 				{
 					InternalOnPropertyChanged("ERKEY", _employeeResponsibilityBaseData.ERKEY);
 				}

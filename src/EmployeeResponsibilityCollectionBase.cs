@@ -134,11 +134,11 @@ namespace Welririx.Resources {
 				return _employeeResponsibilityBaseData.ERKEY;
 			}
 			set {
-				bool changed = false;
 				bool needsParentNotification = false;
+				bool changed = false;
 				if (_employeeResponsibilityBaseData.ERKEY != value) {
 					_employeeResponsibilityBaseData.SetDirty("ERKEY");
-					needsParentNotification = true;
+					changed = true;
 					IsValid = false;
 					IsLoaded = false;
 					changed = true;
@@ -157,7 +157,7 @@ namespace Welririx.Resources {
 				if (changed) {
 					this.NotifyParent();
 				}
-				if (needsParentNotification) {
+				if (changed) {
 					InternalOnPropertyChanged("ERKEY", _employeeResponsibilityBaseData.ERKEY);
 				}
 			}

@@ -408,8 +408,8 @@ namespace Welririx.Resources
 					}
 					if (value is DateTime)
 					{
-						DateTime sCurValue = (DateTime)value;
-						if (sCurValue != this._laborTypeBaseData.ADDDTTM)
+						DateTime dtCurValue = (DateTime)value;
+						if (dtCurValue != this._laborTypeBaseData.ADDDTTM)
 						{
 							this._laborTypeBaseData.SetDirty("ADDDTTM");
 							this._laborTypeBaseData.ADDDTTM = (DateTime)value;
@@ -491,8 +491,8 @@ namespace Welririx.Resources
 					}
 					if (value is DateTime)
 					{
-						DateTime sCurValue = (DateTime)value;
-						if (sCurValue != this._laborTypeBaseData.EFFDATE)
+						DateTime dtCurValue = (DateTime)value;
+						if (dtCurValue != this._laborTypeBaseData.EFFDATE)
 						{
 							this._laborTypeBaseData.SetDirty("EFFDATE");
 							this._laborTypeBaseData.EFFDATE = (DateTime)value;
@@ -519,8 +519,8 @@ namespace Welririx.Resources
 					}
 					if (value is DateTime)
 					{
-						DateTime sCurValue = (DateTime)value;
-						if (sCurValue != this._laborTypeBaseData.EXPDATE)
+						DateTime dtCurValue = (DateTime)value;
+						if (dtCurValue != this._laborTypeBaseData.EXPDATE)
 						{
 							this._laborTypeBaseData.SetDirty("EXPDATE");
 							this._laborTypeBaseData.EXPDATE = (DateTime)value;
@@ -575,8 +575,8 @@ namespace Welririx.Resources
 					}
 					if (value is DateTime)
 					{
-						DateTime sCurValue = (DateTime)value;
-						if (sCurValue != this._laborTypeBaseData.MODDTTM)
+						DateTime dtCurValue = (DateTime)value;
+						if (dtCurValue != this._laborTypeBaseData.MODDTTM)
 						{
 							this._laborTypeBaseData.SetDirty("MODDTTM");
 							this._laborTypeBaseData.MODDTTM = (DateTime)value;

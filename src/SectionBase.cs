@@ -346,19 +346,19 @@ namespace Welririx.Resources
 		/// <summary>
 		/// Retrieves the SchemaTable object for this component. 
 		/// </summary>
-		/// <param name="out_oTable">The output variable where the schema table object reference will be stored</param>
+		/// <param name="oTable">The output variable where the schema table object reference will be stored</param>
 		/// <returns>A result object</returns>
-		protected override Result GetTheSchemaTable(out SchemaTable out_oTable)
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
 			Result retVal = Result.Success;
-			out_oTable = null;
+			oTable = null;
 
-			retVal = GetSchemaTable(out out_oTable);
+			retVal = GetSchemaTable(out oTable);
 
 			// Only delegate to to the parent class implementation if we were actually successful.
 			if (retVal.IsSuccess)
 			{
-				retVal = AppendParentClassColumnsToSchema(ref out_oTable);
+				retVal = AppendParentClassColumnsToSchema(ref oTable);
 			}
 
 			return retVal;
