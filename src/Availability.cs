@@ -61,7 +61,7 @@ namespace Welririx.Resources
 				else
 				{
 					TimeSpan interval;
-					interval = startdate.AddDays((double)DayOfWeek) - AlternatingWeekDate;
+					interval = startdate.AddDays(DayOfWeek) - AlternatingWeekDate;
 					if(Math.Abs(interval.Days) % 14 < 7) 
 					{
 						return 1;
@@ -82,10 +82,10 @@ namespace Welririx.Resources
 						AlternatingWeekDate = NullDefault.DateTimeDefault;
 						break;
 					case 1:
-						AlternatingWeekDate = startdate.AddDays((double)DayOfWeek);
+						AlternatingWeekDate = startdate.AddDays(DayOfWeek);
 						break;
 					case 2:
-						AlternatingWeekDate = startdate.AddDays((double)(DayOfWeek+7));
+						AlternatingWeekDate = startdate.AddDays(DayOfWeek+7);
 						break;
 					default :
 						break;

@@ -319,12 +319,12 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 				bool bRaiseOnPropertyChanged = false;
-				if ((value == null && _availabilityBaseData.EMPID != NullDefault.StringDefault) || (value != null && _availabilityBaseData.EMPID != ((IEmployeeBase)value).EmployeeID))
+				if ((value == null && _availabilityBaseData.EMPID != NullDefault.StringDefault) || (value != null && _availabilityBaseData.EMPID != value.EmployeeID))
 				{
 					_availabilityBaseData.SetDirty("EMPID");
 					bRaiseOnPropertyChanged = true;
 				}
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					this.RemoveChild("Welririx.Resources.Employee", "Employee");
 					_availabilityBaseData.EMPID = " ";
@@ -332,7 +332,7 @@ namespace Welririx.Resources
 				else 
 				{
 					this.SetChild("Welririx.Resources.Employee", "Employee", value);
-					_availabilityBaseData.EMPID = ((IEmployeeBase)value).EmployeeID;
+					_availabilityBaseData.EMPID = value.EmployeeID;
 				}
 				_availabilityBaseData.SetNotNull("EMPID");
 				if (bRaiseOnPropertyChanged)

@@ -177,7 +177,7 @@ namespace Welririx.Resources
 		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Secure)]
         public override IComponentData UnderlyingDataStore
         {
-            get { return _departmentBaseData as IComponentData; }
+            get { return _departmentBaseData; }
         }
         #endregion
 

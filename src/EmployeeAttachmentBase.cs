@@ -81,7 +81,7 @@ namespace Welririx.Resources
                 }
                 else if (theComponent != null)
                 {
-                    _employeeAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)((IAttachment)theComponent)).AttachmentKey;
+                    _employeeAttachmentBaseData.ATTCHMTKEY = ((IAttachment)theComponent).AttachmentKey;
                     InternalOnPropertyChanged("ATTCHMTKEY", _employeeAttachmentBaseData.ATTCHMTKEY);
                 }
                 
@@ -93,7 +93,7 @@ namespace Welririx.Resources
                 bool changed = false;
                 bool foreignKeyChange = false;
                 if ((value == null && _employeeAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) ||
-                    (value != null && _employeeAttachmentBaseData.ATTCHMTKEY != ((IAttachmentBase)((IAttachment)value)).AttachmentKey))
+                    (value != null && _employeeAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
                 {
 					_employeeAttachmentBaseData.SetDirty("ATTCHMTKEY");
                     foreignKeyChange = true;
@@ -104,7 +104,7 @@ namespace Welririx.Resources
                 }
 
 
-                if (value == null || ((IAttachmentBase)((IAttachment)value)).AttachmentKey == 0)
+                if (value == null || value.AttachmentKey == 0)
                 {
                     RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
 					_employeeAttachmentBaseData.ATTCHMTKEY = 1;
@@ -112,7 +112,7 @@ namespace Welririx.Resources
                 else
                 {
                     SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-					_employeeAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)((IAttachment)value)).AttachmentKey;
+					_employeeAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
                 }
 				_employeeAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 
@@ -154,7 +154,7 @@ namespace Welririx.Resources
                 }
                 else if (theComponent != null)
                 {
-                    _employeeAttachmentBaseData.EMPID = ((IEmployeeBase)((IEmployee)theComponent)).EmployeeID;
+                    _employeeAttachmentBaseData.EMPID = ((IEmployee)theComponent).EmployeeID;
                     InternalOnPropertyChanged("EMPID", _employeeAttachmentBaseData.EMPID);
                 }
                 
@@ -166,7 +166,7 @@ namespace Welririx.Resources
                 bool changed = false;
                 bool foreignKeyChange = false;
                 if ((value == null && _employeeAttachmentBaseData.EMPID != NullDefault.StringDefault) ||
-                    (value != null && _employeeAttachmentBaseData.EMPID != ((IEmployeeBase)value).EmployeeID))
+                    (value != null && _employeeAttachmentBaseData.EMPID != value.EmployeeID))
                 {
 					_employeeAttachmentBaseData.SetDirty("EMPID");
                     foreignKeyChange = true;
@@ -177,7 +177,7 @@ namespace Welririx.Resources
                 }
 
 
-                if (value == null || ((IEmployeeBase)((IEmployee)value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "Employee");
 					_employeeAttachmentBaseData.EMPID = " ";
@@ -185,7 +185,7 @@ namespace Welririx.Resources
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "Employee", value);
-					_employeeAttachmentBaseData.EMPID = ((IEmployeeBase)((IEmployee)value)).EmployeeID;
+					_employeeAttachmentBaseData.EMPID = value.EmployeeID;
                 }
 				_employeeAttachmentBaseData.SetNotNull("EMPID");
                 
@@ -318,7 +318,7 @@ namespace Welririx.Resources
                     result = result.Add(new Result( 1357001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
                     result = result.Add(objResult);
                 }
-                else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
+                else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded)
                 {
                     result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
                 }
@@ -337,7 +337,7 @@ namespace Welririx.Resources
                     result = result.Add(new Result( 1357003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Employee")));
                     result = result.Add(objResult);
                 }
-                else if (IsDirty("EMPID") && !Employee.IsEffective && ((IReadOnlyComponent)Employee).IsLoaded)
+                else if (IsDirty("EMPID") && !Employee.IsEffective && Employee.IsLoaded)
                 {
                     result = result.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
                 }

@@ -597,12 +597,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("BNFTRATE");
+					_employeeBaseData.SetNull("BNFTRATE");
 					_employeeBaseData.BNFTRATE = NullDefault.DecimalDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("BNFTRATE");
+					_employeeBaseData.SetNotNull("BNFTRATE");
 					_employeeBaseData.BNFTRATE = Math.Round(value, 4);
 				}
 				if (dirty)
@@ -632,7 +632,7 @@ namespace Welririx.Resources
 				if (_employeeBaseData.BUDGETKEY == NullDefault.IntDefault)
 				{
 					_employeeBaseData.BUDGETKEY = 1;
-					((ComponentData)_employeeBaseData).SetNotNull("BUDGETKEY");
+					_employeeBaseData.SetNotNull("BUDGETKEY");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "Budget", out child);
 				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
@@ -655,23 +655,23 @@ namespace Welririx.Resources
 				bool dirty = false;
 				if (((value == null 
 					&& _employeeBaseData.BUDGETKEY != NullDefault.IntDefault) || (value != null 
-					&& _employeeBaseData.BUDGETKEY != ((IBudgetNumberBase)value).BudgetNumberKey))
+					&& _employeeBaseData.BUDGETKEY != value.BudgetNumberKey))
 					)
 				{
 					_employeeBaseData.SetDirty("BUDGETKEY");
 					dirty = true;
 				}
-				if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
+				if (value == null || value.BudgetNumberKey == 0)
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "Budget");
 					_employeeBaseData.BUDGETKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Resources.BudgetNumber", "Budget", (IComponent)value);
-					_employeeBaseData.BUDGETKEY = ((IBudgetNumberBase)value).BudgetNumberKey;
+					SetChild("Welririx.Resources.BudgetNumber", "Budget", value);
+					_employeeBaseData.BUDGETKEY = value.BudgetNumberKey;
 				}
-				((ComponentData)_employeeBaseData).SetNotNull("BUDGETKEY");
+				_employeeBaseData.SetNotNull("BUDGETKEY");
 				if (dirty)
 				{
 					InternalOnPropertyChanged("BUDGETKEY", _employeeBaseData.BUDGETKEY);
@@ -711,12 +711,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("COMMENTS");
+					_employeeBaseData.SetNull("COMMENTS");
 					_employeeBaseData.COMMENTS = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("COMMENTS");
+					_employeeBaseData.SetNotNull("COMMENTS");
 					_employeeBaseData.COMMENTS = value;
 				}
 				if (dirty)
@@ -746,7 +746,7 @@ namespace Welririx.Resources
 				if (_employeeBaseData.CONTACTKEY == NullDefault.IntDefault)
 				{
 					_employeeBaseData.CONTACTKEY = 1;
-					((ComponentData)_employeeBaseData).SetNotNull("CONTACTKEY");
+					_employeeBaseData.SetNotNull("CONTACTKEY");
 				}
 				result = GetChild("Welririx.Resources.Contact", "Contact", out child);
 				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
@@ -769,23 +769,23 @@ namespace Welririx.Resources
 				bool dirty = false;
 				if (((value == null 
 					&& _employeeBaseData.CONTACTKEY != NullDefault.IntDefault) || (value != null 
-					&& _employeeBaseData.CONTACTKEY != ((IContactBase)value).ContactKey))
+					&& _employeeBaseData.CONTACTKEY != value.ContactKey))
 					)
 				{
 					_employeeBaseData.SetDirty("CONTACTKEY");
 					dirty = true;
 				}
-				if (value == null || ((IContactBase)value).ContactKey == 0)
+				if (value == null || value.ContactKey == 0)
 				{
 					RemoveChild("Welririx.Resources.Contact", "Contact");
 					_employeeBaseData.CONTACTKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Contact", "Contact", (IComponent)value);
-					_employeeBaseData.CONTACTKEY = ((IContactBase)value).ContactKey;
+					SetChild("Welririx.Resources.Contact", "Contact", value);
+					_employeeBaseData.CONTACTKEY = value.ContactKey;
 				}
-				((ComponentData)_employeeBaseData).SetNotNull("CONTACTKEY");
+				_employeeBaseData.SetNotNull("CONTACTKEY");
 				if (dirty)
 				{
 					InternalOnPropertyChanged("CONTACTKEY", _employeeBaseData.CONTACTKEY);
@@ -813,7 +813,7 @@ namespace Welririx.Resources
 				if (_employeeBaseData.DEPT == NullDefault.StringDefault)
 				{
 					_employeeBaseData.DEPT = " ";
-					((ComponentData)_employeeBaseData).SetNotNull("DEPT");
+					_employeeBaseData.SetNotNull("DEPT");
 				}
 				result = GetChild("Welririx.Resources.Department", "Department", out child);
 				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
@@ -836,23 +836,23 @@ namespace Welririx.Resources
 				bool dirty = false;
 				if (((value == null 
 					&& _employeeBaseData.DEPT != NullDefault.StringDefault) || (value != null 
-					&& _employeeBaseData.DEPT != ((IDepartment)value).Code))
+					&& _employeeBaseData.DEPT != value.Code))
 					)
 				{
 					_employeeBaseData.SetDirty("DEPT");
 					dirty = true;
 				}
-				if (value == null || ((IDepartment)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.Resources.Department", "Department");
 					_employeeBaseData.DEPT = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Department", "Department", (IComponent)value);
-					_employeeBaseData.DEPT = ((IDepartment)value).Code;
+					SetChild("Welririx.Resources.Department", "Department", value);
+					_employeeBaseData.DEPT = value.Code;
 				}
-				((ComponentData)_employeeBaseData).SetNotNull("DEPT");
+				_employeeBaseData.SetNotNull("DEPT");
 				if (dirty)
 				{
 					InternalOnPropertyChanged("DEPT", _employeeBaseData.DEPT);
@@ -892,12 +892,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGNAME1");
+					_employeeBaseData.SetNull("EMERGNAME1");
 					_employeeBaseData.EMERGNAME1 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGNAME1");
+					_employeeBaseData.SetNotNull("EMERGNAME1");
 					_employeeBaseData.EMERGNAME1 = value;
 				}
 				if (dirty)
@@ -939,12 +939,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGNAME2");
+					_employeeBaseData.SetNull("EMERGNAME2");
 					_employeeBaseData.EMERGNAME2 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGNAME2");
+					_employeeBaseData.SetNotNull("EMERGNAME2");
 					_employeeBaseData.EMERGNAME2 = value;
 				}
 				if (dirty)
@@ -986,12 +986,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGNAME3");
+					_employeeBaseData.SetNull("EMERGNAME3");
 					_employeeBaseData.EMERGNAME3 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGNAME3");
+					_employeeBaseData.SetNotNull("EMERGNAME3");
 					_employeeBaseData.EMERGNAME3 = value;
 				}
 				if (dirty)
@@ -1033,12 +1033,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGPHN1");
+					_employeeBaseData.SetNull("EMERGPHN1");
 					_employeeBaseData.EMERGPHN1 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGPHN1");
+					_employeeBaseData.SetNotNull("EMERGPHN1");
 					_employeeBaseData.EMERGPHN1 = value;
 				}
 				if (dirty)
@@ -1080,12 +1080,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGPHN2");
+					_employeeBaseData.SetNull("EMERGPHN2");
 					_employeeBaseData.EMERGPHN2 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGPHN2");
+					_employeeBaseData.SetNotNull("EMERGPHN2");
 					_employeeBaseData.EMERGPHN2 = value;
 				}
 				if (dirty)
@@ -1127,12 +1127,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGPHN3");
+					_employeeBaseData.SetNull("EMERGPHN3");
 					_employeeBaseData.EMERGPHN3 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGPHN3");
+					_employeeBaseData.SetNotNull("EMERGPHN3");
 					_employeeBaseData.EMERGPHN3 = value;
 				}
 				if (dirty)
@@ -1174,12 +1174,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGREL1");
+					_employeeBaseData.SetNull("EMERGREL1");
 					_employeeBaseData.EMERGREL1 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGREL1");
+					_employeeBaseData.SetNotNull("EMERGREL1");
 					_employeeBaseData.EMERGREL1 = value;
 				}
 				if (dirty)
@@ -1221,12 +1221,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGREL2");
+					_employeeBaseData.SetNull("EMERGREL2");
 					_employeeBaseData.EMERGREL2 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGREL2");
+					_employeeBaseData.SetNotNull("EMERGREL2");
 					_employeeBaseData.EMERGREL2 = value;
 				}
 				if (dirty)
@@ -1268,12 +1268,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGREL3");
+					_employeeBaseData.SetNull("EMERGREL3");
 					_employeeBaseData.EMERGREL3 = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGREL3");
+					_employeeBaseData.SetNotNull("EMERGREL3");
 					_employeeBaseData.EMERGREL3 = value;
 				}
 				if (dirty)
@@ -1315,12 +1315,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMERGINFO");
+					_employeeBaseData.SetNull("EMERGINFO");
 					_employeeBaseData.EMERGINFO = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMERGINFO");
+					_employeeBaseData.SetNotNull("EMERGINFO");
 					_employeeBaseData.EMERGINFO = value;
 				}
 				if (dirty)
@@ -1358,12 +1358,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EMPID");
+					_employeeBaseData.SetNull("EMPID");
 					_employeeBaseData.EMPID = NullDefault.StringDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EMPID");
+					_employeeBaseData.SetNotNull("EMPID");
 					_employeeBaseData.EMPID = value;
 				}
 				if (notifyParent)
@@ -1430,12 +1430,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("EXPDATE");
+					_employeeBaseData.SetNull("EXPDATE");
 					_employeeBaseData.EXPDATE = NullDefault.DateTimeDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("EXPDATE");
+					_employeeBaseData.SetNotNull("EXPDATE");
 					_employeeBaseData.EXPDATE = value;
 				}
 				if (dirty)
@@ -1477,12 +1477,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("HIREDATE");
+					_employeeBaseData.SetNull("HIREDATE");
 					_employeeBaseData.HIREDATE = NullDefault.DateTimeDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("HIREDATE");
+					_employeeBaseData.SetNotNull("HIREDATE");
 					_employeeBaseData.HIREDATE = value;
 				}
 				if (dirty)
@@ -1524,12 +1524,12 @@ namespace Welririx.Resources
 
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("RATE");
+					_employeeBaseData.SetNull("RATE");
 					_employeeBaseData.RATE = NullDefault.DecimalDefault;
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("RATE");
+					_employeeBaseData.SetNotNull("RATE");
 					_employeeBaseData.RATE = Math.Round(value, 4);
 				}
 				if (dirty)
@@ -1570,12 +1570,12 @@ namespace Welririx.Resources
 				}
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("CREWLDR");
+					_employeeBaseData.SetNull("CREWLDR");
 					_employeeBaseData.CREWLDR = "N";
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("CREWLDR");
+					_employeeBaseData.SetNotNull("CREWLDR");
 					_employeeBaseData.CREWLDR = value ? "Y" : "N";
 				}
 				if (dirty)
@@ -1616,12 +1616,12 @@ namespace Welririx.Resources
 				}
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("INSPFLAG");
+					_employeeBaseData.SetNull("INSPFLAG");
 					_employeeBaseData.INSPFLAG = "N";
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("INSPFLAG");
+					_employeeBaseData.SetNotNull("INSPFLAG");
 					_employeeBaseData.INSPFLAG = value ? "Y" : "N";
 				}
 				if (dirty)
@@ -1662,12 +1662,12 @@ namespace Welririx.Resources
 				}
 				if (IsEmptyValue(value))
 				{
-					((ComponentData)_employeeBaseData).SetNull("SUPRFLAG");
+					_employeeBaseData.SetNull("SUPRFLAG");
 					_employeeBaseData.SUPRFLAG = "N";
 				}
 				else
 				{
-					((ComponentData)_employeeBaseData).SetNotNull("SUPRFLAG");
+					_employeeBaseData.SetNotNull("SUPRFLAG");
 					_employeeBaseData.SUPRFLAG = value ? "Y" : "N";
 				}
 				if (dirty)
@@ -1760,7 +1760,7 @@ namespace Welririx.Resources
 				if (_employeeBaseData.SECT == NullDefault.StringDefault)
 				{
 					_employeeBaseData.SECT = " ";
-					((ComponentData)_employeeBaseData).SetNotNull("SECT");
+					_employeeBaseData.SetNotNull("SECT");
 				}
 				result = GetChild("Welririx.Resources.Section", "Section", out child);
 				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
@@ -1783,23 +1783,23 @@ namespace Welririx.Resources
 				bool dirty = false;
 				if (((value == null 
 					&& _employeeBaseData.SECT != NullDefault.StringDefault) || (value != null 
-					&& _employeeBaseData.SECT != ((ISection)value).Code))
+					&& _employeeBaseData.SECT != value.Code))
 					)
 				{
 					_employeeBaseData.SetDirty("SECT");
 					dirty = true;
 				}
-				if (value == null || ((ISection)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.Resources.Section", "Section");
 					_employeeBaseData.SECT = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Section", "Section", (IComponent)value);
-					_employeeBaseData.SECT = ((ISection)value).Code;
+					SetChild("Welririx.Resources.Section", "Section", value);
+					_employeeBaseData.SECT = value.Code;
 				}
-				((ComponentData)_employeeBaseData).SetNotNull("SECT");
+				_employeeBaseData.SetNotNull("SECT");
 				if (dirty)
 				{
 					InternalOnPropertyChanged("SECT", _employeeBaseData.SECT);
@@ -1827,7 +1827,7 @@ namespace Welririx.Resources
 				if (_employeeBaseData.SUPR == NullDefault.StringDefault)
 				{
 					_employeeBaseData.SUPR = " ";
-					((ComponentData)_employeeBaseData).SetNotNull("SUPR");
+					_employeeBaseData.SetNotNull("SUPR");
 				}
 				result = GetChild("Welririx.Resources.Employee", "Supervisor", out child);
 				if (result.Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
@@ -1850,23 +1850,23 @@ namespace Welririx.Resources
 				bool dirty = false;
 				if (((value == null 
 					&& _employeeBaseData.SUPR != NullDefault.StringDefault) || (value != null 
-					&& _employeeBaseData.SUPR != ((IEmployeeBase)value).EmployeeID))
+					&& _employeeBaseData.SUPR != value.EmployeeID))
 					)
 				{
 					_employeeBaseData.SetDirty("SUPR");
 					dirty = true;
 				}
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					RemoveChild("Welririx.Resources.Employee", "Supervisor");
 					_employeeBaseData.SUPR = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Employee", "Supervisor", (IComponent)value);
-					_employeeBaseData.SUPR = ((IEmployeeBase)value).EmployeeID;
+					SetChild("Welririx.Resources.Employee", "Supervisor", value);
+					_employeeBaseData.SUPR = value.EmployeeID;
 				}
-				((ComponentData)_employeeBaseData).SetNotNull("SUPR");
+				_employeeBaseData.SetNotNull("SUPR");
 				if (dirty)
 				{
 					InternalOnPropertyChanged("SUPR", _employeeBaseData.SUPR);

@@ -412,7 +412,7 @@ namespace Welririx.Resources
 		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Secure)]
         public override IComponentData UnderlyingDataStore
         {
-            get { return _employeeBaseData as IComponentData; }
+            get { return _employeeBaseData; }
         }
         #endregion
 

@@ -237,11 +237,11 @@ namespace Welririx.Resources
 
         if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
-          ((IBudgetNumberBase)((IBudgetNumber)budgetnumberComponent)).BudgetNumberKey = _employeeLeaveBaseData.BGTNO;
+          ((IBudgetNumber)budgetnumberComponent).BudgetNumberKey = _employeeLeaveBaseData.BGTNO;
         }
         else if (budgetnumberComponent != null)
         {
-          _employeeLeaveBaseData.BGTNO = ((IBudgetNumberBase)((IBudgetNumber)budgetnumberComponent)).BudgetNumberKey;
+          _employeeLeaveBaseData.BGTNO = ((IBudgetNumber)budgetnumberComponent).BudgetNumberKey;
           InternalOnPropertyChanged("BGTNO", _employeeLeaveBaseData.BGTNO);
         }
 
@@ -252,13 +252,13 @@ namespace Welririx.Resources
         if (CanAutoLoad("BGTNO")) LoadByKey();
         bool valueChanged = false;
 
-        if ((value == null && _employeeLeaveBaseData.BGTNO != NullDefault.IntDefault) || (value != null && _employeeLeaveBaseData.BGTNO != (((IBudgetNumberBase)value)).BudgetNumberKey))
+        if ((value == null && _employeeLeaveBaseData.BGTNO != NullDefault.IntDefault) || (value != null && _employeeLeaveBaseData.BGTNO != value.BudgetNumberKey))
         {
           _employeeLeaveBaseData.SetDirty("BGTNO");    // to enable auto save
           valueChanged = true; 
         }
 
-        if ((value == null) || (((IBudgetNumberBase)value).BudgetNumberKey == 0))
+        if ((value == null) || (value.BudgetNumberKey == 0))
         {
           RemoveChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber");
 
@@ -267,7 +267,7 @@ namespace Welririx.Resources
         else
         {
           SetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", value);
-          _employeeLeaveBaseData.BGTNO = ((IBudgetNumberBase)value).BudgetNumberKey;
+          _employeeLeaveBaseData.BGTNO = value.BudgetNumberKey;
         }
         _employeeLeaveBaseData.SetNotNull("BGTNO");
 
@@ -299,11 +299,11 @@ namespace Welririx.Resources
 
         if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
-          ((IEmployeeBase)((IEmployee)employeeComponent)).EmployeeID = _employeeLeaveBaseData.EMPID;
+          ((IEmployee)employeeComponent).EmployeeID = _employeeLeaveBaseData.EMPID;
         }
         else if (employeeComponent != null)
         {
-          _employeeLeaveBaseData.EMPID = ((IEmployeeBase)((IEmployee)employeeComponent)).EmployeeID;
+          _employeeLeaveBaseData.EMPID = ((IEmployee)employeeComponent).EmployeeID;
           InternalOnPropertyChanged("EMPID", _employeeLeaveBaseData.EMPID);
         }
 
@@ -314,13 +314,13 @@ namespace Welririx.Resources
         if (CanAutoLoad("EMPID")) LoadByKey();
         bool valueChanged = false;
 
-        if ((value == null && _employeeLeaveBaseData.EMPID != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.EMPID != (((IEmployeeBase)value)).EmployeeID))
+        if ((value == null && _employeeLeaveBaseData.EMPID != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.EMPID != value.EmployeeID))
         {
           _employeeLeaveBaseData.SetDirty("EMPID");    // to enable auto save
           valueChanged = true; 
         }
 
-        if ((value == null) || (((IEmployeeBase)value).EmployeeID == ""))
+        if ((value == null) || (value.EmployeeID == ""))
         {
           RemoveChild("Welririx.Resources.Employee", "Employee");
 
@@ -329,7 +329,7 @@ namespace Welririx.Resources
         else
         {
           SetChild("Welririx.Resources.Employee", "Employee", value);
-          _employeeLeaveBaseData.EMPID = ((IEmployeeBase)value).EmployeeID;
+          _employeeLeaveBaseData.EMPID = value.EmployeeID;
         }
         _employeeLeaveBaseData.SetNotNull("EMPID");
 
@@ -398,11 +398,11 @@ namespace Welririx.Resources
 
         if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
-          ((IComponentCode)((IJobClass)jobClassComponent)).Code = _employeeLeaveBaseData.JOBCLASS;
+          ((IJobClass)jobClassComponent).Code = _employeeLeaveBaseData.JOBCLASS;
         }
         else if (jobClassComponent != null)
         {
-          _employeeLeaveBaseData.JOBCLASS = ((IComponentCode)((IJobClass)jobClassComponent)).Code;
+          _employeeLeaveBaseData.JOBCLASS = ((IJobClass)jobClassComponent).Code;
           InternalOnPropertyChanged("JOBCLASS", _employeeLeaveBaseData.JOBCLASS);
         }
 
@@ -413,13 +413,13 @@ namespace Welririx.Resources
         if (CanAutoLoad("JOBCLASS")) LoadByKey();
         bool valueChanged = false;
 
-        if ((value == null && _employeeLeaveBaseData.JOBCLASS != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.JOBCLASS != (((IComponentCode)value)).Code))
+        if ((value == null && _employeeLeaveBaseData.JOBCLASS != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.JOBCLASS != value.Code))
         {
           _employeeLeaveBaseData.SetDirty("JOBCLASS");    // to enable auto save
           valueChanged = true; 
         }
 
-        if ((value == null) || (((IComponentCode)value).Code == ""))
+        if ((value == null) || (value.Code == ""))
         {
           RemoveChild("Welririx.Resources.JobClass", "JobClassification");
 
@@ -428,7 +428,7 @@ namespace Welririx.Resources
         else
         {
           SetChild("Welririx.Resources.JobClass", "JobClassification", value);
-          _employeeLeaveBaseData.JOBCLASS = ((IComponentCode)value).Code;
+          _employeeLeaveBaseData.JOBCLASS = value.Code;
         }
         _employeeLeaveBaseData.SetNotNull("JOBCLASS");
 
@@ -460,11 +460,11 @@ namespace Welririx.Resources
 
         if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
-          ((IComponentCode)((ILaborType)laborTypeComponent)).Code = _employeeLeaveBaseData.LABOR;
+          ((ILaborType)laborTypeComponent).Code = _employeeLeaveBaseData.LABOR;
         }
         else if (laborTypeComponent != null)
         {
-          _employeeLeaveBaseData.LABOR = ((IComponentCode)((ILaborType)laborTypeComponent)).Code;
+          _employeeLeaveBaseData.LABOR = ((ILaborType)laborTypeComponent).Code;
           InternalOnPropertyChanged("LABOR", _employeeLeaveBaseData.LABOR);
         }
 
@@ -475,13 +475,13 @@ namespace Welririx.Resources
         if (CanAutoLoad("LABOR")) LoadByKey();
         bool valueChanged = false;
 
-        if ((value == null && _employeeLeaveBaseData.LABOR != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.LABOR != (((IComponentCode)value)).Code))
+        if ((value == null && _employeeLeaveBaseData.LABOR != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.LABOR != value.Code))
         {
           _employeeLeaveBaseData.SetDirty("LABOR");    // to enable auto save
           valueChanged = true; 
         }
 
-        if ((value == null) || (((IComponentCode)value).Code == ""))
+        if ((value == null) || (value.Code == ""))
         {
           RemoveChild("Welririx.Resources.LaborType", "LaborType");
 
@@ -490,7 +490,7 @@ namespace Welririx.Resources
         else
         {
           SetChild("Welririx.Resources.LaborType", "LaborType", value);
-          _employeeLeaveBaseData.LABOR = ((IComponentCode)value).Code;
+          _employeeLeaveBaseData.LABOR = value.Code;
         }
         _employeeLeaveBaseData.SetNotNull("LABOR");
 
@@ -633,11 +633,11 @@ namespace Welririx.Resources
 
         if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
-          ((IComponentCode)((ILeaveType)leaveTypeComponent)).Code = _employeeLeaveBaseData.LEAVETYPE;
+          ((ILeaveType)leaveTypeComponent).Code = _employeeLeaveBaseData.LEAVETYPE;
         }
         else if (leaveTypeComponent != null)
         {
-          _employeeLeaveBaseData.LEAVETYPE = ((IComponentCode)((ILeaveType)leaveTypeComponent)).Code;
+          _employeeLeaveBaseData.LEAVETYPE = ((ILeaveType)leaveTypeComponent).Code;
           InternalOnPropertyChanged("LEAVETYPE", _employeeLeaveBaseData.LEAVETYPE);
         }
 
@@ -648,13 +648,13 @@ namespace Welririx.Resources
         if (CanAutoLoad("LEAVETYPE")) LoadByKey();
         bool valueChanged = false;
 
-        if ((value == null && _employeeLeaveBaseData.LEAVETYPE != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.LEAVETYPE != (((IComponentCode)value)).Code))
+        if ((value == null && _employeeLeaveBaseData.LEAVETYPE != NullDefault.StringDefault) || (value != null && _employeeLeaveBaseData.LEAVETYPE != value.Code))
         {
           _employeeLeaveBaseData.SetDirty("LEAVETYPE");    // to enable auto save
           valueChanged = true; 
         }
 
-        if ((value == null) || (((IComponentCode)value).Code == ""))
+        if ((value == null) || (value.Code == ""))
         {
           RemoveChild("Welririx.Resources.LeaveType", "LeaveType");
 
@@ -663,7 +663,7 @@ namespace Welririx.Resources
         else
         {
           SetChild("Welririx.Resources.LeaveType", "LeaveType", value);
-          _employeeLeaveBaseData.LEAVETYPE = ((IComponentCode)value).Code;
+          _employeeLeaveBaseData.LEAVETYPE = value.Code;
         }
         _employeeLeaveBaseData.SetNotNull("LEAVETYPE");
 
@@ -843,11 +843,11 @@ namespace Welririx.Resources
 
         if (result[0].Code == (long)ResultEnum.COMPONENT_NOT_FOUND)
         {
-          ((IBudgetNumberBase)((IBudgetNumber)budgetnumberComponent)).BudgetNumberKey = _employeeLeaveBaseData.SRCBGTNO;
+          ((IBudgetNumber)budgetnumberComponent).BudgetNumberKey = _employeeLeaveBaseData.SRCBGTNO;
         }
         else if (budgetnumberComponent != null)
         {
-          _employeeLeaveBaseData.SRCBGTNO = ((IBudgetNumberBase)((IBudgetNumber)budgetnumberComponent)).BudgetNumberKey;
+          _employeeLeaveBaseData.SRCBGTNO = ((IBudgetNumber)budgetnumberComponent).BudgetNumberKey;
           InternalOnPropertyChanged("SRCBGTNO", _employeeLeaveBaseData.SRCBGTNO);
         }
 
@@ -858,13 +858,13 @@ namespace Welririx.Resources
         if (CanAutoLoad("SRCBGTNO")) LoadByKey();
         bool valueChanged = false;
 
-        if ((value == null && _employeeLeaveBaseData.SRCBGTNO != NullDefault.IntDefault) || (value != null && _employeeLeaveBaseData.SRCBGTNO != (((IBudgetNumberBase)value)).BudgetNumberKey))
+        if ((value == null && _employeeLeaveBaseData.SRCBGTNO != NullDefault.IntDefault) || (value != null && _employeeLeaveBaseData.SRCBGTNO != value.BudgetNumberKey))
         {
           _employeeLeaveBaseData.SetDirty("SRCBGTNO");    // to enable auto save
           valueChanged = true; 
         }
 
-        if ((value == null) || (((IBudgetNumberBase)value).BudgetNumberKey == 0))
+        if ((value == null) || (value.BudgetNumberKey == 0))
         {
           RemoveChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber");
 
@@ -873,7 +873,7 @@ namespace Welririx.Resources
         else
         {
           SetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", value);
-          _employeeLeaveBaseData.SRCBGTNO = ((IBudgetNumberBase)value).BudgetNumberKey;
+          _employeeLeaveBaseData.SRCBGTNO = value.BudgetNumberKey;
         }
         _employeeLeaveBaseData.SetNotNull("SRCBGTNO");
 
@@ -1008,7 +1008,7 @@ namespace Welririx.Resources
 
       if (DestBudgetNumber != null)
       {
-        checkChildResults = ((IComponent)DestBudgetNumber).CheckInDatabase();
+        checkChildResults = DestBudgetNumber.CheckInDatabase();
         if (!checkChildResults.IsSuccess)
         {
           // Record of type BudgetNumber does not exist.
@@ -1026,7 +1026,7 @@ namespace Welririx.Resources
       }
       if (Employee != null)
       {
-        checkChildResults = ((IComponent)Employee).CheckInDatabase();
+        checkChildResults = Employee.CheckInDatabase();
         if (!checkChildResults.IsSuccess)
         {
           // Record of type Employee does not exist.
@@ -1044,7 +1044,7 @@ namespace Welririx.Resources
       }
       if (JobClassification != null)
       {
-        checkChildResults = ((IComponent)JobClassification).CheckInDatabase();
+        checkChildResults = JobClassification.CheckInDatabase();
         if (!checkChildResults.IsSuccess)
         {
           // Record of type JobClass does not exist.
@@ -1062,7 +1062,7 @@ namespace Welririx.Resources
       }
       if (LaborType != null)
       {
-        checkChildResults = ((IComponent)LaborType).CheckInDatabase();
+        checkChildResults = LaborType.CheckInDatabase();
         if (!checkChildResults.IsSuccess)
         {
           // Record of type LaborType does not exist.
@@ -1080,7 +1080,7 @@ namespace Welririx.Resources
       }
       if (LeaveType != null)
       {
-        checkChildResults = ((IComponent)LeaveType).CheckInDatabase();
+        checkChildResults = LeaveType.CheckInDatabase();
         if (!checkChildResults.IsSuccess)
         {
           // Record of type LeaveType does not exist.
@@ -1098,7 +1098,7 @@ namespace Welririx.Resources
       }
       if (SourceBudgetNumber != null)
       {
-        checkChildResults = ((IComponent)SourceBudgetNumber).CheckInDatabase();
+        checkChildResults = SourceBudgetNumber.CheckInDatabase();
         if (!checkChildResults.IsSuccess)
         {
           // Record of type BudgetNumber does not exist.

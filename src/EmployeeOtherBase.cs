@@ -380,12 +380,12 @@ namespace Welririx.Resources
 
                 bool dirty = false;
 				if (( value == null && _employeeOtherBaseData.BGTNO != NullDefault.IntDefault ) ||
-                    ( value != null && _employeeOtherBaseData.BGTNO != ((IBudgetNumberBase)value).BudgetNumberKey ))
+                    ( value != null && _employeeOtherBaseData.BGTNO != value.BudgetNumberKey ))
 				{
 					_employeeOtherBaseData.SetDirty("BGTNO");
 					dirty = true;
 				}
-                if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
+                if (value == null || value.BudgetNumberKey == 0)
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber");
 					_employeeOtherBaseData.BGTNO = 1;
@@ -393,7 +393,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.BudgetNumber", "DestBudgetNumber", value);
-					_employeeOtherBaseData.BGTNO = ((IBudgetNumberBase)value).BudgetNumberKey;
+					_employeeOtherBaseData.BGTNO = value.BudgetNumberKey;
 				}
 				_employeeOtherBaseData.SetNotNull("BGTNO");
 				if (dirty) 
@@ -431,12 +431,12 @@ namespace Welririx.Resources
 
                 bool dirty = false;
 				if (( value == null && _employeeOtherBaseData.EMPID != NullDefault.StringDefault ) ||
-                    ( value != null && _employeeOtherBaseData.EMPID != ((IEmployeeBase)value).EmployeeID ))
+                    ( value != null && _employeeOtherBaseData.EMPID != value.EmployeeID ))
 				{
 					_employeeOtherBaseData.SetDirty("EMPID");
 					dirty = true;
 				}
-                if (value == null || ((IEmployeeBase)value).EmployeeID == "" )
+                if (value == null || value.EmployeeID == "" )
 				{
 					RemoveChild("Welririx.Resources.Employee", "Employee");
 					_employeeOtherBaseData.EMPID = " ";
@@ -444,7 +444,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.Employee", "Employee", value);
-					_employeeOtherBaseData.EMPID = ((IEmployeeBase)value).EmployeeID;
+					_employeeOtherBaseData.EMPID = value.EmployeeID;
 				}
 				_employeeOtherBaseData.SetNotNull("EMPID");
 				if (dirty) 
@@ -514,12 +514,12 @@ namespace Welririx.Resources
 
                 bool dirty = false;
 				if (( value == null && _employeeOtherBaseData.JOBCLASS != NullDefault.StringDefault ) ||
-                    ( value != null && _employeeOtherBaseData.JOBCLASS != ((IComponentCode)value).Code ))
+                    ( value != null && _employeeOtherBaseData.JOBCLASS != value.Code ))
 				{
 					_employeeOtherBaseData.SetDirty("JOBCLASS");
 					dirty = true;
 				}
-                if (value == null || ((IComponentCode)value).Code == "" )
+                if (value == null || value.Code == "" )
 				{
 					RemoveChild("Welririx.Resources.JobClass", "JobClassification");
 					_employeeOtherBaseData.JOBCLASS = " ";
@@ -527,7 +527,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.JobClass", "JobClassification", value);
-					_employeeOtherBaseData.JOBCLASS = ((IComponentCode)value).Code;
+					_employeeOtherBaseData.JOBCLASS = value.Code;
 				}
 				_employeeOtherBaseData.SetNotNull("JOBCLASS");
 				if (dirty) 
@@ -565,12 +565,12 @@ namespace Welririx.Resources
 
                 bool dirty = false;
 				if (( value == null && _employeeOtherBaseData.LABOR != NullDefault.StringDefault ) ||
-                    ( value != null && _employeeOtherBaseData.LABOR != ((IComponentCode)value).Code ))
+                    ( value != null && _employeeOtherBaseData.LABOR != value.Code ))
 				{
 					_employeeOtherBaseData.SetDirty("LABOR");
 					dirty = true;
 				}
-                if (value == null || ((IComponentCode)value).Code == "" )
+                if (value == null || value.Code == "" )
 				{
 					RemoveChild("Welririx.Resources.LaborType", "LaborType");
 					_employeeOtherBaseData.LABOR = " ";
@@ -578,7 +578,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.LaborType", "LaborType", value);
-					_employeeOtherBaseData.LABOR = ((IComponentCode)value).Code;
+					_employeeOtherBaseData.LABOR = value.Code;
 				}
 				_employeeOtherBaseData.SetNotNull("LABOR");
 				if (dirty) 
@@ -615,12 +615,12 @@ namespace Welririx.Resources
 
                 bool dirty = false;
 				if (( value == null && _employeeOtherBaseData.PAYTYPE != NullDefault.StringDefault ) ||
-                    ( value != null && _employeeOtherBaseData.PAYTYPE != ((IComponentCode)value).Code ))
+                    ( value != null && _employeeOtherBaseData.PAYTYPE != value.Code ))
 				{
 					_employeeOtherBaseData.SetDirty("PAYTYPE");
 					dirty = true;
 				}
-                if (value == null || ((IComponentCode)value).Code == "" )
+                if (value == null || value.Code == "" )
 				{
 					RemoveChild("Welririx.Resources.PayType", "PayType");
 					_employeeOtherBaseData.PAYTYPE = " ";
@@ -628,7 +628,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.PayType", "PayType", value);
-					_employeeOtherBaseData.PAYTYPE = ((IComponentCode)value).Code;
+					_employeeOtherBaseData.PAYTYPE = value.Code;
 				}
 				_employeeOtherBaseData.SetNotNull("PAYTYPE");
 				if (dirty) 
@@ -794,12 +794,12 @@ namespace Welririx.Resources
 
                 bool dirty = false;
 				if (( value == null && _employeeOtherBaseData.SRCBGTNO != NullDefault.IntDefault ) ||
-                    ( value != null && _employeeOtherBaseData.SRCBGTNO != ((IBudgetNumberBase)value).BudgetNumberKey ))
+                    ( value != null && _employeeOtherBaseData.SRCBGTNO != value.BudgetNumberKey ))
 				{
 					_employeeOtherBaseData.SetDirty("SRCBGTNO");
 					dirty = true;
 				}
-                if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey == 0)
+                if (value == null || value.BudgetNumberKey == 0)
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber");
 					_employeeOtherBaseData.SRCBGTNO = 1;
@@ -807,7 +807,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.BudgetNumber", "SourceBudgetNumber", value);
-					_employeeOtherBaseData.SRCBGTNO = ((IBudgetNumberBase)value).BudgetNumberKey;
+					_employeeOtherBaseData.SRCBGTNO = value.BudgetNumberKey;
 				}
 				_employeeOtherBaseData.SetNotNull("SRCBGTNO");
 				if (dirty) 
@@ -964,15 +964,15 @@ namespace Welririx.Resources
 			// DestBudgetNumber
 			if ( this.DestBudgetNumber != null )
 			{
-				childResult = ((IComponent)this.DestBudgetNumber).CheckInDatabase();
+				childResult = this.DestBudgetNumber.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 6671000, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "DestBudgetNumber" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "BGTNO" ) 
-                          && !(((IComponent)this.DestBudgetNumber).IsEffective)
-                          &&((IReadOnlyComponent) this.DestBudgetNumber).IsLoaded )
+                          && !(this.DestBudgetNumber.IsEffective)
+                          &&this.DestBudgetNumber.IsLoaded )
                 {
 					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "DestBudgetNumber" })));
                 }
@@ -993,15 +993,15 @@ namespace Welririx.Resources
 			// Employee
 			if ( this.Employee != null )
 			{
-				childResult = ((IComponent)this.Employee).CheckInDatabase();
+				childResult = this.Employee.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 6671002, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Employee" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "EMPID" ) 
-                          && !(((IComponent)this.Employee).IsEffective)
-                          &&((IReadOnlyComponent) this.Employee).IsLoaded )
+                          && !(this.Employee.IsEffective)
+                          &&this.Employee.IsLoaded )
                 {
 					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Employee" })));
                 }
@@ -1022,15 +1022,15 @@ namespace Welririx.Resources
 			// JobClassification
 			if ( this.JobClassification != null )
 			{
-				childResult = ((IComponent)this.JobClassification).CheckInDatabase();
+				childResult = this.JobClassification.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 6671003, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "JobClassification" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "JOBCLASS" ) 
-                          && !(((IComponent)this.JobClassification).IsEffective)
-                          &&((IReadOnlyComponent) this.JobClassification).IsLoaded )
+                          && !(this.JobClassification.IsEffective)
+                          &&this.JobClassification.IsLoaded )
                 {
 					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "JobClassification" })));
                 }
@@ -1051,15 +1051,15 @@ namespace Welririx.Resources
 			// LaborType
 			if ( this.LaborType != null )
 			{
-				childResult = ((IComponent)this.LaborType).CheckInDatabase();
+				childResult = this.LaborType.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 6671004, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "LaborType" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "LABOR" ) 
-                          && !(((IComponent)this.LaborType).IsEffective)
-                          &&((IReadOnlyComponent) this.LaborType).IsLoaded )
+                          && !(this.LaborType.IsEffective)
+                          &&this.LaborType.IsLoaded )
                 {
 					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "LaborType" })));
                 }
@@ -1080,15 +1080,15 @@ namespace Welririx.Resources
 			// PayType
 			if ( this.PayType != null )
 			{
-				childResult = ((IComponent)this.PayType).CheckInDatabase();
+				childResult = this.PayType.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 6671005, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "PayType" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "PAYTYPE" ) 
-                          && !(((IComponent)this.PayType).IsEffective)
-                          &&((IReadOnlyComponent) this.PayType).IsLoaded )
+                          && !(this.PayType.IsEffective)
+                          &&this.PayType.IsLoaded )
                 {
 					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "PayType" })));
                 }
@@ -1109,15 +1109,15 @@ namespace Welririx.Resources
 			// SourceBudgetNumber
 			if ( this.SourceBudgetNumber != null )
 			{
-				childResult = ((IComponent)this.SourceBudgetNumber).CheckInDatabase();
+				childResult = this.SourceBudgetNumber.CheckInDatabase();
 				if ( ! childResult.IsSuccess )
 				{
 					result = result.Add( new Result( 6671006, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "SourceBudgetNumber" })));
 					result = result.Add( childResult );
 				}
                 else if (    IsDirty( "SRCBGTNO" ) 
-                          && !(((IComponent)this.SourceBudgetNumber).IsEffective)
-                          &&((IReadOnlyComponent) this.SourceBudgetNumber).IsLoaded )
+                          && !(this.SourceBudgetNumber.IsEffective)
+                          &&this.SourceBudgetNumber.IsLoaded )
                 {
 					result = result.Add( new Result( (long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SourceBudgetNumber" })));
                 }
@@ -1353,7 +1353,7 @@ namespace Welririx.Resources
 						oColADDBY.Name="ADDBY";
 						oColADDBY.CommonID="AddedBy";
 						oColADDBY.DataType="V";
-						oColADDBY.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColADDBY.ParentObject=oTable;
 						oColADDBY.Length=30;
 						oColADDBY.UseSearchOrder=0;
 						oColADDBY.ShowSearchOrder=0;
@@ -1371,7 +1371,7 @@ namespace Welririx.Resources
 						oColADDDTTM.Name="ADDDTTM";
 						oColADDDTTM.CommonID="AddedDateTime";
 						oColADDDTTM.DataType="T";
-						oColADDDTTM.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColADDDTTM.ParentObject=oTable;
 						oColADDDTTM.Length=0;
 						oColADDDTTM.UseSearchOrder=0;
 						oColADDDTTM.ShowSearchOrder=0;
@@ -1389,7 +1389,7 @@ namespace Welririx.Resources
 						oColBNFTMULT.Name="BNFTMULT";
 						oColBNFTMULT.CommonID="BenefitMultiplier";
 						oColBNFTMULT.DataType="C";
-						oColBNFTMULT.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColBNFTMULT.ParentObject=oTable;
 						oColBNFTMULT.Length=0;
 						oColBNFTMULT.UseSearchOrder=0;
 						oColBNFTMULT.ShowSearchOrder=0;
@@ -1407,7 +1407,7 @@ namespace Welririx.Resources
 						oColBNFTRATE.Name="BNFTRATE";
 						oColBNFTRATE.CommonID="BenefitRate";
 						oColBNFTRATE.DataType="C";
-						oColBNFTRATE.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColBNFTRATE.ParentObject=oTable;
 						oColBNFTRATE.Length=0;
 						oColBNFTRATE.UseSearchOrder=0;
 						oColBNFTRATE.ShowSearchOrder=0;
@@ -1425,7 +1425,7 @@ namespace Welririx.Resources
 						oColCHRGDTTM.Name="CHRGDTTM";
 						oColCHRGDTTM.CommonID="ChargeDateTime";
 						oColCHRGDTTM.DataType="T";
-						oColCHRGDTTM.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColCHRGDTTM.ParentObject=oTable;
 						oColCHRGDTTM.Length=0;
 						oColCHRGDTTM.UseSearchOrder=0;
 						oColCHRGDTTM.ShowSearchOrder=0;
@@ -1443,7 +1443,7 @@ namespace Welririx.Resources
 						oColCHRGDTTMTO.Name="CHRGDTTMTO";
 						oColCHRGDTTMTO.CommonID="ChargeDateTimeEnd";
 						oColCHRGDTTMTO.DataType="T";
-						oColCHRGDTTMTO.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColCHRGDTTMTO.ParentObject=oTable;
 						oColCHRGDTTMTO.Length=0;
 						oColCHRGDTTMTO.UseSearchOrder=0;
 						oColCHRGDTTMTO.ShowSearchOrder=0;
@@ -1461,7 +1461,7 @@ namespace Welririx.Resources
 						oColCOMMENTS.Name="COMMENTS";
 						oColCOMMENTS.CommonID="Comments";
 						oColCOMMENTS.DataType="V";
-						oColCOMMENTS.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColCOMMENTS.ParentObject=oTable;
 						oColCOMMENTS.Length=300;
 						oColCOMMENTS.UseSearchOrder=0;
 						oColCOMMENTS.ShowSearchOrder=0;
@@ -1479,7 +1479,7 @@ namespace Welririx.Resources
 						oColCOSTKEY.Name="COSTKEY";
 						oColCOSTKEY.CommonID="CostKey";
 						oColCOSTKEY.DataType="I";
-						oColCOSTKEY.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColCOSTKEY.ParentObject=oTable;
 						oColCOSTKEY.Length=0;
 						oColCOSTKEY.UseSearchOrder=0;
 						oColCOSTKEY.ShowSearchOrder=0;
@@ -1502,7 +1502,7 @@ namespace Welririx.Resources
 						oColBGTNO.Name="BGTNO";
 						oColBGTNO.CommonID="DestBudgetNumber";
 						oColBGTNO.DataType="I";
-						oColBGTNO.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColBGTNO.ParentObject=oTable;
 						oColBGTNO.Length=0;
 						oColBGTNO.UseSearchOrder=0;
 						oColBGTNO.ShowSearchOrder=0;
@@ -1523,7 +1523,7 @@ namespace Welririx.Resources
 						oColEMPID.Name="EMPID";
 						oColEMPID.CommonID="Employee";
 						oColEMPID.DataType="V";
-						oColEMPID.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColEMPID.ParentObject=oTable;
 						oColEMPID.Length=12;
 						oColEMPID.UseSearchOrder=0;
 						oColEMPID.ShowSearchOrder=0;
@@ -1544,7 +1544,7 @@ namespace Welririx.Resources
 						oColHRLYADJ.Name="HRLYADJ";
 						oColHRLYADJ.CommonID="HourlyAdjustment";
 						oColHRLYADJ.DataType="C";
-						oColHRLYADJ.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColHRLYADJ.ParentObject=oTable;
 						oColHRLYADJ.Length=0;
 						oColHRLYADJ.UseSearchOrder=0;
 						oColHRLYADJ.ShowSearchOrder=0;
@@ -1562,7 +1562,7 @@ namespace Welririx.Resources
 						oColJOBCLASS.Name="JOBCLASS";
 						oColJOBCLASS.CommonID="JobClassification";
 						oColJOBCLASS.DataType="V";
-						oColJOBCLASS.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColJOBCLASS.ParentObject=oTable;
 						oColJOBCLASS.Length=10;
 						oColJOBCLASS.UseSearchOrder=0;
 						oColJOBCLASS.ShowSearchOrder=0;
@@ -1583,7 +1583,7 @@ namespace Welririx.Resources
 						oColLABOR.Name="LABOR";
 						oColLABOR.CommonID="LaborType";
 						oColLABOR.DataType="V";
-						oColLABOR.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColLABOR.ParentObject=oTable;
 						oColLABOR.Length=10;
 						oColLABOR.UseSearchOrder=0;
 						oColLABOR.ShowSearchOrder=0;
@@ -1604,7 +1604,7 @@ namespace Welririx.Resources
 						oColMODBY.Name="MODBY";
 						oColMODBY.CommonID="LastModifiedBy";
 						oColMODBY.DataType="V";
-						oColMODBY.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColMODBY.ParentObject=oTable;
 						oColMODBY.Length=30;
 						oColMODBY.UseSearchOrder=0;
 						oColMODBY.ShowSearchOrder=0;
@@ -1622,7 +1622,7 @@ namespace Welririx.Resources
 						oColMODDTTM.Name="MODDTTM";
 						oColMODDTTM.CommonID="LastModifiedDateTime";
 						oColMODDTTM.DataType="T";
-						oColMODDTTM.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColMODDTTM.ParentObject=oTable;
 						oColMODDTTM.Length=0;
 						oColMODDTTM.UseSearchOrder=0;
 						oColMODDTTM.ShowSearchOrder=0;
@@ -1640,7 +1640,7 @@ namespace Welririx.Resources
 						oColPAYTYPE.Name="PAYTYPE";
 						oColPAYTYPE.CommonID="PayType";
 						oColPAYTYPE.DataType="V";
-						oColPAYTYPE.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColPAYTYPE.ParentObject=oTable;
 						oColPAYTYPE.Length=10;
 						oColPAYTYPE.UseSearchOrder=0;
 						oColPAYTYPE.ShowSearchOrder=0;
@@ -1661,7 +1661,7 @@ namespace Welririx.Resources
 						oColRATE.Name="RATE";
 						oColRATE.CommonID="Rate";
 						oColRATE.DataType="C";
-						oColRATE.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColRATE.ParentObject=oTable;
 						oColRATE.Length=0;
 						oColRATE.UseSearchOrder=0;
 						oColRATE.ShowSearchOrder=0;
@@ -1679,7 +1679,7 @@ namespace Welririx.Resources
 						oColRATEADD.Name="RATEADD";
 						oColRATEADD.CommonID="RateAdditive";
 						oColRATEADD.DataType="C";
-						oColRATEADD.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColRATEADD.ParentObject=oTable;
 						oColRATEADD.Length=0;
 						oColRATEADD.UseSearchOrder=0;
 						oColRATEADD.ShowSearchOrder=0;
@@ -1697,7 +1697,7 @@ namespace Welririx.Resources
 						oColRATEMULT.Name="RATEMULT";
 						oColRATEMULT.CommonID="RateMultiplier";
 						oColRATEMULT.DataType="C";
-						oColRATEMULT.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColRATEMULT.ParentObject=oTable;
 						oColRATEMULT.Length=0;
 						oColRATEMULT.UseSearchOrder=0;
 						oColRATEMULT.ShowSearchOrder=0;
@@ -1715,7 +1715,7 @@ namespace Welririx.Resources
 						oColSRC.Name="SRC";
 						oColSRC.CommonID="Source";
 						oColSRC.DataType="V";
-						oColSRC.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColSRC.ParentObject=oTable;
 						oColSRC.Length=1;
 						oColSRC.UseSearchOrder=0;
 						oColSRC.ShowSearchOrder=0;
@@ -1733,7 +1733,7 @@ namespace Welririx.Resources
 						oColSRCBGTNO.Name="SRCBGTNO";
 						oColSRCBGTNO.CommonID="SourceBudgetNumber";
 						oColSRCBGTNO.DataType="I";
-						oColSRCBGTNO.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColSRCBGTNO.ParentObject=oTable;
 						oColSRCBGTNO.Length=0;
 						oColSRCBGTNO.UseSearchOrder=0;
 						oColSRCBGTNO.ShowSearchOrder=0;
@@ -1754,7 +1754,7 @@ namespace Welririx.Resources
 						oColTODTTM.Name="TODTTM";
 						oColTODTTM.CommonID="ToDateTime";
 						oColTODTTM.DataType="T";
-						oColTODTTM.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColTODTTM.ParentObject=oTable;
 						oColTODTTM.Length=0;
 						oColTODTTM.UseSearchOrder=0;
 						oColTODTTM.ShowSearchOrder=0;
@@ -1772,7 +1772,7 @@ namespace Welririx.Resources
 						oColTOTCOST.Name="TOTCOST";
 						oColTOTCOST.CommonID="TotalCost";
 						oColTOTCOST.DataType="C";
-						oColTOTCOST.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColTOTCOST.ParentObject=oTable;
 						oColTOTCOST.Length=0;
 						oColTOTCOST.UseSearchOrder=0;
 						oColTOTCOST.ShowSearchOrder=0;
@@ -1790,7 +1790,7 @@ namespace Welririx.Resources
 						oColUSAGE.Name="USAGE";
 						oColUSAGE.CommonID="WorkHours";
 						oColUSAGE.DataType="F";
-						oColUSAGE.ParentObject=(Welririx.Core.Data.SchemaTable)oTable;
+						oColUSAGE.ParentObject=oTable;
 						oColUSAGE.Length=0;
 						oColUSAGE.UseSearchOrder=0;
 						oColUSAGE.ShowSearchOrder=0;

@@ -570,7 +570,7 @@ namespace Welririx.Resources
 					oResult = oResult.Add(new Result((long)Errors.ComponentErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Employee")));
 					oResult = oResult.Add(oData);
 				}
-				else if (IsDirty("EMPLOYEE") && !Employee.IsEffective && ((IComponent)Employee).IsLoaded)
+				else if (IsDirty("EMPLOYEE") && !Employee.IsEffective && Employee.IsLoaded)
 				{
 					oResult = oResult.Add(new Result((long)Errors.ComponentConnection, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
 				}

@@ -466,7 +466,7 @@ namespace Welririx.Resources
 						LoadLocalString("Component_ErrorInvalidRecord", "EmployeeID")));
 					r = r.Add(rf);
 				}
-				else if (IsDirty("EMPID") && !EmployeeID.IsEffective && ((IReadOnlyComponent)EmployeeID).IsLoaded)
+				else if (IsDirty("EMPID") && !EmployeeID.IsEffective && EmployeeID.IsLoaded)
 				{
 					r = r.Add(new Result((long) ResultEnum.COMPONENT_NOT_EFFECTIVE,
 						ResultSeverity.ERROR,
@@ -487,7 +487,7 @@ namespace Welririx.Resources
 						LoadLocalString("Component_ErrorInvalidRecord", "Responsibility")));
 					r = r.Add(rf);
 				}
-				else if (IsDirty("RESP") && !this.Responsibility.IsEffective && ((IReadOnlyComponent)this.Responsibility).IsLoaded)
+				else if (IsDirty("RESP") && !this.Responsibility.IsEffective && this.Responsibility.IsLoaded)
 				{
 					r = r.Add(new Result((long) ResultEnum.COMPONENT_NOT_EFFECTIVE,
 						ResultSeverity.ERROR,

@@ -97,7 +97,7 @@ namespace Welririx.Resources
 
 				// clear loaded / valid flags
 				if ((value == null && _jobClassificationBaseData.EMPID != NullDefault.StringDefault) ||
-						(value != null && _jobClassificationBaseData.EMPID != ((IEmployeeBase)value).EmployeeID))
+						(value != null && _jobClassificationBaseData.EMPID != value.EmployeeID))
 				{
 					_jobClassificationBaseData.SetDirty("EMPID");
 
@@ -109,7 +109,7 @@ namespace Welririx.Resources
 					isNotifyRequired = true;
 				}
 
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					// remove the child link
 					RemoveChild("Welririx.Resources.Employee", "Employee");
@@ -123,7 +123,7 @@ namespace Welririx.Resources
 					SetChild("Welririx.Resources.Employee", "Employee", value);
 
 					// attempt to retrieve updated keys - if the links is completely loaded, we are ok
-					_jobClassificationBaseData.EMPID = (((IEmployeeBase)value).EmployeeID);
+					_jobClassificationBaseData.EMPID = (value.EmployeeID);
 				}
 
 				// override any null we have encountered
@@ -180,7 +180,7 @@ namespace Welririx.Resources
 
 				// clear loaded / valid flags
 				if ((value == null && _jobClassificationBaseData.JOBCLASS != NullDefault.StringDefault) ||
-						(value != null && _jobClassificationBaseData.JOBCLASS != ((IJobClassBase)value).Code))
+						(value != null && _jobClassificationBaseData.JOBCLASS != value.Code))
 				{
 					_jobClassificationBaseData.SetDirty("JOBCLASS");
 
@@ -192,7 +192,7 @@ namespace Welririx.Resources
 					isNotifyRequired = true;
 				}
 
-				if (value == null || ((IJobClassBase)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					// remove the child link
 					RemoveChild("Welririx.Resources.JobClass", "JobClassification");
@@ -206,7 +206,7 @@ namespace Welririx.Resources
 					SetChild("Welririx.Resources.JobClass", "JobClassification", value);
 
 					// attempt to retrieve updated keys - if the links is completely loaded, we are ok
-					_jobClassificationBaseData.JOBCLASS = (((IJobClassBase)value).Code);
+					_jobClassificationBaseData.JOBCLASS = value.Code;
 				}
 
 				// override any null we have encountered
@@ -296,7 +296,7 @@ namespace Welririx.Resources
 				}
 				else if (IsDirty("EMPID") &&
 	                	this.Employee.IsEffective == false && 
-			        	((IReadOnlyComponent)this.Employee).IsLoaded == true)
+			        	this.Employee.IsLoaded == true)
 				{
 					totalResults = totalResults.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string [] {"Employee"}) ));
 				}
@@ -316,7 +316,7 @@ namespace Welririx.Resources
 				}
 				else if (IsDirty("JOBCLASS") &&
 	                	this.JobClassification.IsEffective == false && 
-			        	((IReadOnlyComponent)this.JobClassification).IsLoaded == true)
+			        	this.JobClassification.IsLoaded == true)
 				{
 					totalResults = totalResults.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string [] {"JobClassification"}) ));
 				}

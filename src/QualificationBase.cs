@@ -224,7 +224,7 @@ namespace Welririx.Resources
 				bool itemChanged = false;
 				bool itemPropChanged = false;
 				if((value == null && _qualificationBaseData.EMPID != NullDefault.StringDefault) || 
-                    (value != null && _qualificationBaseData.EMPID != ((IEmployeeBase)value).EmployeeID))
+                    (value != null && _qualificationBaseData.EMPID != value.EmployeeID))
 				{
 					_qualificationBaseData.SetDirty("EMPID");
 					itemPropChanged = true;
@@ -236,15 +236,15 @@ namespace Welririx.Resources
 					base.IsLoaded = false;
 					itemChanged = true;
 				}
-				if (value == null || (((IEmployeeBase)value).EmployeeID == ""))
+				if (value == null || (value.EmployeeID == ""))
 				{
 					RemoveChild("Welririx.Resources.Employee", "Employee");
 					_qualificationBaseData.EMPID = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Employee", "Employee", (IComponent)value); 
-					_qualificationBaseData.EMPID = ((IEmployeeBase)value).EmployeeID;
+					SetChild("Welririx.Resources.Employee", "Employee", value); 
+					_qualificationBaseData.EMPID = value.EmployeeID;
 				}
 				_qualificationBaseData.SetNotNull("EMPID");
 				if (itemChanged == true)
@@ -287,7 +287,7 @@ namespace Welririx.Resources
 				bool itemChanged = false;
 				bool itemPropChanged = false;
 				if((value == null && _qualificationBaseData.QUALTRAIN != NullDefault.StringDefault) || 
-                    (value != null && _qualificationBaseData.QUALTRAIN != ((IComponentCode)value).Code))
+                    (value != null && _qualificationBaseData.QUALTRAIN != value.Code))
 				{
 					_qualificationBaseData.SetDirty("QUALTRAIN");
 					itemPropChanged = true;
@@ -299,15 +299,15 @@ namespace Welririx.Resources
 					base.IsLoaded = false;
 					itemChanged = true;
 				}
-				if (value == null || (((IComponentCode)value).Code == ""))
+				if (value == null || (value.Code == ""))
 				{
 					RemoveChild("Welririx.Resources.QualificationType", "QualificationType");
 					_qualificationBaseData.QUALTRAIN = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Resources.QualificationType", "QualificationType", (IComponent)value); 
-					_qualificationBaseData.QUALTRAIN = ((IComponentCode)value).Code;
+					SetChild("Welririx.Resources.QualificationType", "QualificationType", value); 
+					_qualificationBaseData.QUALTRAIN = value.Code;
 				}
 				_qualificationBaseData.SetNotNull("QUALTRAIN");
 				if (itemChanged == true)
@@ -422,12 +422,12 @@ namespace Welririx.Resources
 			//-----------------------------------------------------
 			if (this.Employee != null)
 			{
-				localResult = ((IComponent)this.Employee).CheckRequiredIDs();
+				localResult = this.Employee.CheckRequiredIDs();
 			}
 
 
 			// Check if Employee is not null component and the EMPID field is not set.
-			if ((this.Employee == null) || (((IComponent)this.Employee).IsNullRec) || (this.IsNull("EMPID")) || (localResult.IsSuccess == false))
+			if ((this.Employee == null) || (this.Employee.IsNullRec) || (this.IsNull("EMPID")) || (localResult.IsSuccess == false))
 			{
                 returnResult = returnResult.Add(localResult);
 				returnResult = returnResult.Add(new Result(2916000L, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorRequired", new string[] { "Employee", "Qualification" })));
@@ -438,12 +438,12 @@ namespace Welririx.Resources
 			//-----------------------------------------------------
 			if (this.QualificationType != null)
 			{
-				localResult = ((IComponent)this.QualificationType).CheckRequiredIDs();
+				localResult = this.QualificationType.CheckRequiredIDs();
 			}
 
 
 			// Check if QualificationType is not null component and the QUALTRAIN field is not set.
-			if ((this.QualificationType == null) || (((IComponent)this.QualificationType).IsNullRec) || (this.IsNull("QUALTRAIN")) || (localResult.IsSuccess == false))
+			if ((this.QualificationType == null) || (this.QualificationType.IsNullRec) || (this.IsNull("QUALTRAIN")) || (localResult.IsSuccess == false))
 			{
                 returnResult = returnResult.Add(localResult);
 				returnResult = returnResult.Add(new Result(2916002L, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorRequired", new string[] { "QualificationType", "Qualification" })));
@@ -471,13 +471,13 @@ namespace Welririx.Resources
 			//-----------------------------------------------------
 			if (this.Employee != null)
 			{
-				localResult = ((IComponent)this.Employee).CheckInDatabase();
+				localResult = this.Employee.CheckInDatabase();
 				if (localResult.IsSuccess == false)
 				{
 					returnResult = returnResult.Add(new Result(2916001L, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Employee"})));
 					returnResult = returnResult.Add(localResult);
 				}
-				else if(IsDirty("EMPID") && !((IComponent)this.Employee).IsEffective && ((IReadOnlyComponent)this.Employee).IsLoaded)
+				else if(IsDirty("EMPID") && !this.Employee.IsEffective && this.Employee.IsLoaded)
 				{
 					returnResult = returnResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorNotEffective", new string[]{"Employee"})));						
 				}
@@ -492,13 +492,13 @@ namespace Welririx.Resources
 			//-----------------------------------------------------
 			if (this.QualificationType != null)
 			{
-				localResult = ((IComponent)this.QualificationType).CheckInDatabase();
+				localResult = this.QualificationType.CheckInDatabase();
 				if (localResult.IsSuccess == false)
 				{
 					returnResult = returnResult.Add(new Result(2916003L, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorInvalidRecord", new string[]{"QualificationType"})));
 					returnResult = returnResult.Add(localResult);
 				}
-				else if(IsDirty("QUALTRAIN") && !((IComponent)this.QualificationType).IsEffective && ((IReadOnlyComponent)this.QualificationType).IsLoaded)
+				else if(IsDirty("QUALTRAIN") && !this.QualificationType.IsEffective && this.QualificationType.IsLoaded)
 				{
 					returnResult = returnResult.Add(new Result((long)ResultEnum.COMPONENT_NOT_EFFECTIVE, Result.SEVERITY_FAILURE, base.LoadLocalString("Component_ErrorNotEffective", new string[]{"QualificationType"})));						
 				}
