@@ -1932,7 +1932,6 @@ namespace Welririx.Resources
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result concatenated = Result.Success;
 			result = base.CheckAllRequired();
 			if (IsNull("EMPID"))
 			{

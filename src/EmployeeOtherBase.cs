@@ -940,7 +940,6 @@ namespace Welririx.Resources
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result childrenResult = Result.Success;
 
 			result = base.CheckAllRequired();
 
@@ -1810,8 +1809,7 @@ namespace Welririx.Resources
 		}
 		public static string GetTableNameOfChildCollection( string sFKCommonID)
 		{
-			string sTableName = null;
-			return sTableName;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable( out Welririx.Core.Data.SchemaTable oTable )

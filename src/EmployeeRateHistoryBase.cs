@@ -211,8 +211,7 @@ namespace Welririx.Resources
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sTable = null;
-			return sTable;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
@@ -548,7 +547,6 @@ namespace Welririx.Resources
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oData = Result.Success;
 
 			oResult = base.CheckAllRequired();
 

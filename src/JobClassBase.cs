@@ -42,7 +42,6 @@ namespace Welririx.Resources
 
     protected override Welririx.Core.Result CheckAllRequired() {
         Welririx.Core.Result result = Welririx.Core.Result.Success;
-        Welririx.Core.Result theResult = Welririx.Core.Result.Success;
 
         result = base.CheckAllRequired();
 
@@ -51,7 +50,6 @@ namespace Welririx.Resources
 
     protected override Welririx.Core.Result CheckChildrenInDatabase() {
         Welririx.Core.Result result = Welririx.Core.Result.Success;
-        Welririx.Core.Result theResult = Welririx.Core.Result.Success;
 
         result = base.CheckChildrenInDatabase();
 

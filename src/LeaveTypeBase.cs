@@ -201,18 +201,14 @@ namespace Welririx.Resources
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			Result resultTemp;
-			resultTemp = base.CheckAllRequired();
-			result = resultTemp;
+			result = base.CheckAllRequired();
 			return result;
 		}
 
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
 			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			Result resultTemp;
-			resultTemp = base.CheckChildrenInDatabase();
-			result = resultTemp;
+			result = base.CheckChildrenInDatabase();
 			return result;
 		}
 
@@ -478,9 +474,7 @@ namespace Welririx.Resources
 		{
 			Welririx.Core.Result result = Welririx.Core.Result.Success;
 			oTable = null;
-			Result resultTemp;
-			resultTemp = GetSchemaTable(out oTable);
-			result = resultTemp;
+			result = GetSchemaTable(out oTable);
 			if (result.IsSuccess)
 				result = this.AppendParentClassColumnsToSchema(ref oTable);
 			return result;
