@@ -586,11 +586,11 @@ namespace Welririx.Resources
 			result = base.CheckAllRequired();
 			if (Employee != null)
 				nestedRequiredResult = Employee.CheckRequiredIDs();
-				if (Employee == null || Employee.IsNullRec || IsNull("EMPID") || !nestedRequiredResult.IsSuccess)
-				{
-					result = result.Add(nestedRequiredResult);
-					result = result.Add(new Result(2487000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Employee", "Availability")));
-				}
+			if (Employee == null || Employee.IsNullRec || IsNull("EMPID") || !nestedRequiredResult.IsSuccess)
+			{
+				result = result.Add(nestedRequiredResult);
+				result = result.Add(new Result(2487000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Employee", "Availability")));
+			}
 			if (IsNull("RESAVKEY") && ComponentStatus != ComponentProcessStatus.InsertPending)
 			{
 				result = result.Add(new Result(2487002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ResourceAvailabilityKey", "Availability")));

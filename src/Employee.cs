@@ -393,7 +393,7 @@ namespace Welririx.Resources
 			}
 			if (res.IsSuccess)
 			{
-				res = BeginTransaction("A_" + "1031_1056");
+				res = BeginTransaction("A_1031_1056");
 				if (res.IsSuccess)
 				{
 					try
@@ -407,18 +407,18 @@ namespace Welririx.Resources
 						{
 							// Commit code
 
-							res = CommitTransaction("A_" + "1031_1056");
+							res = CommitTransaction("A_1031_1056");
 						}
 						else
 						{
 							// RollBack code
-							res += RollBackTransaction("A_" + "1031_1056");
+							res += RollBackTransaction("A_1031_1056");
 						}
 					}
 					catch (Exception e)
 					{
 						// RollBack code
-						res += RollBackTransaction("A_" + "1031_1056");
+						res += RollBackTransaction("A_1031_1056");
 						res += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.Error, e);
 					}
 				}
@@ -448,7 +448,7 @@ namespace Welririx.Resources
 			}
 			if (res.IsSuccess)
 			{
-				res = BeginTransaction("U_" + "1031_1056");
+				res = BeginTransaction("U_1031_1056");
 				if (res.IsSuccess)
 				{
 					try
@@ -458,18 +458,18 @@ namespace Welririx.Resources
 						{
 							// Commit code
 
-							res = CommitTransaction("U_" + "1031_1056");
+							res = CommitTransaction("U_1031_1056");
 						}
 						else
 						{
 							// RollBack code
-							res += RollBackTransaction("U_" + "1031_1056");
+							res += RollBackTransaction("U_1031_1056");
 						}
 					}
 					catch (Exception e)
 					{
 						// RollBack code
-						res += RollBackTransaction("U_" + "1031_1056");
+						res += RollBackTransaction("U_1031_1056");
 						res += new Result((long)ResourcesMessages.UPDATE_FAILED, ResultSeverity.Error, e);
 					}
 				}
@@ -487,7 +487,7 @@ namespace Welririx.Resources
 		override public Result Delete()
 		{
 			Result res = Result.Success;
-			res = BeginTransaction("D_" + "1031_1056");
+			res = BeginTransaction("D_1031_1056");
 			if (res.IsSuccess)
 			{
 				try
@@ -497,18 +497,18 @@ namespace Welririx.Resources
 					{
 						// Commit code
 
-						res = CommitTransaction("D_" + "1031_1056");
+						res = CommitTransaction("D_1031_1056");
 					}
 					else
 					{
 						// RollBack code
-						res += RollBackTransaction("D_" + "1031_1056");
+						res += RollBackTransaction("D_1031_1056");
 					}
 				}
 				catch (Exception e)
 				{
 					// RollBack code
-					res += RollBackTransaction("D_" + "1031_1056");
+					res += RollBackTransaction("D_1031_1056");
 					res += new Result((long)ResourcesMessages.DELETE_FAILED, ResultSeverity.Error, e);
 				}
 			}

@@ -460,7 +460,7 @@ namespace Welririx.Resources
 					    oTable.CommonID = "EmployeeAttachment";
 					    oTable.ProductFamily = "Resources";
 					    oTable.HasNullRec = false;
-					    oTable.Moniker = "Welririx.Resources.EmployeeAttachment"; ;
+					    oTable.Moniker = "Welririx.Resources.EmployeeAttachment";
 					    oTable.TableType = TableType.NORMALINVISIBLE;
 					
 							SchemaColumn column0;
@@ -917,13 +917,13 @@ namespace Welririx.Resources
             /// <param name="to"></param>
             protected override void Copy(EmployeeAttachmentBase.EmployeeAttachmentBaseData from, EmployeeAttachmentBase.EmployeeAttachmentBaseData to)
             {
-                to.ADDBY = (from.ADDBY);
-                to.ADDDTTM = (from.ADDDTTM);
-                to.ATTCHMTKEY = (from.ATTCHMTKEY);
-                to.DEFATTCHMT = (from.DEFATTCHMT);
-                to.EMPID = (from.EMPID);
-                to.MODBY = (from.MODBY);
-                to.MODDTTM = (from.MODDTTM);
+                to.ADDBY = from.ADDBY;
+                to.ADDDTTM = from.ADDDTTM;
+                to.ATTCHMTKEY = from.ATTCHMTKEY;
+                to.DEFATTCHMT = from.DEFATTCHMT;
+                to.EMPID = from.EMPID;
+                to.MODBY = from.MODBY;
+                to.MODDTTM = from.MODDTTM;
             }
         }
     }

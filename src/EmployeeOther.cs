@@ -250,7 +250,7 @@ namespace Welririx.Resources
 				}
 				catch (Exception e)
 				{
-					result += this.RollBackTransaction(strSavePointName); ;
+					result += this.RollBackTransaction(strSavePointName);
 					result += new Result((long)ResourcesMessages.ADD_FAILED, ResultSeverity.CriticalSystemError, e);
 				}
 			}

@@ -148,7 +148,7 @@ namespace Welririx.Resources
 					{
 						this.LoadByKey();
 					}
-					value = _employeeRateHistoryBaseData.EMPLOYEE;;
+					value = _employeeRateHistoryBaseData.EMPLOYEE;
 					break;
 				case "EMPRATEHISTKEY":
 					value = _employeeRateHistoryBaseData.EMPRATEHISTKEY;

@@ -141,7 +141,7 @@ namespace Welririx.Resources {
 					changed = true;
 					IsValid = false;
 					IsLoaded = false;
-					changed = true;
+					needsParentNotification = true;
 				}
 
 				// We use the IsEmptyValue because we always need to see if it is empty
@@ -154,7 +154,7 @@ namespace Welririx.Resources {
 					_employeeResponsibilityBaseData.ERKEY = value;
 				}
 				
-				if (changed) {
+				if (needsParentNotification) {
 					this.NotifyParent();
 				}
 				if (changed) {

@@ -669,11 +669,8 @@ namespace Welririx.Resources
 
 			if(m_SchemaTable==null)
 			{
-				bool synctaken_m_SchemaTableSync = false;
-				object syncObject_m_SchemaTableSync = null;
-				try
+				lock (m_SchemaTableSync)
 				{
-					System.Threading.Monitor.Enter(syncObject_m_SchemaTableSync = m_SchemaTableSync, ref synctaken_m_SchemaTableSync);
 					if(m_SchemaTable==null)
 					{
 			
@@ -875,13 +872,6 @@ namespace Welririx.Resources
 						oTable.Columns.Add("RENEWDATE",colRENEWDATE);
 						
 						m_SchemaTable = oTable;
-					}
-				}
-				finally
-				{
-					if (synctaken_m_SchemaTableSync)
-					{
-						System.Threading.Monitor.Exit(syncObject_m_SchemaTableSync);
 					}
 				}
 			}
